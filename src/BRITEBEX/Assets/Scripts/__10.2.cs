@@ -1,0 +1,37 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 猪加10 : MonoBehaviour
+{
+    void hai()
+    {
+        Bian.牧场钱 = false;
+    }
+    void hai1()
+    {
+        Bian.未研究 = false;
+
+    }
+    public void OnClick()
+    {
+        if (Bian.研究鸡a == 1)
+        {
+            if (Qian.qian >= 1000)
+            {
+                Qian.qian -= 1000;
+                Qian.qian1 -= 1000;
+                Bian.小猪 += 10;
+            }
+            else
+            {
+                Bian.牧场钱 = true;
+                Invoke("hai", 2f);
+            }
+        }
+        else
+        {
+            Bian.未研究 = true;
+            Invoke("hai1", 2f);
+        }
+    }
+}

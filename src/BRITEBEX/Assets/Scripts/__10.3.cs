@@ -1,0 +1,37 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 羊加10 : MonoBehaviour
+{
+    void hai()
+    {
+        Bian.牧场钱 = false;
+    }
+    void hai1()
+    {
+        Bian.未研究 = false;
+
+    }
+    public void OnClick()
+    {
+        if (Bian.研究羊a == 1)
+        {
+            if (Qian.qian >= 2000)
+            {
+                Qian.qian -= 2000;
+                Qian.qian1 -= 2000;
+                Bian.小羊 += 10;
+            }
+            else
+            {
+                Bian.牧场钱 = true;
+                Invoke("hai", 2f);
+            }
+        }
+        else
+        {
+            Bian.未研究 = true;
+            Invoke("hai1", 2f);
+        }
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 中级跑步比赛 : MonoBehaviour {
+    int roll;
+    void hai()
+    {
+        Bian.钱不够 = false;
+    }
+    void hai1()
+    {
+        Bian.体力不足 = false;
+    }
+    void hai2()
+    {
+        Bian.成功 = false;
+    }
+    void hai3()
+    {
+        Bian.失败 = false;
+    }
+    void hai4()
+    {
+        Bian.跑步力量 = false;
+    }
+    void hai5()
+    {
+        Bian.不能比赛 = false;
+    }
+    public void OnClick()
+    {
+        if (Bian.能否中级比赛a == 1)
+        {
+            if (Bian.中级跑步比赛a == 0)
+            {
+                if (Bian.liliang >= 15)
+                {
+                    if (Qian.qian >= 500)
+                    {
+                        if (Tili.tili >= 30)
+                        {
+                            Bian.中级跑步比赛a = 1;
+                            Qian.qian -= 500;
+                            Qian.qian1 -= 500;
+                            Tili.tili -= 30;
+                            roll = UnityEngine.Random.Range(1, 41 - Bian.liliang);
+                            if (Bian.liliang >= 38)
+                            {
+                                roll = UnityEngine.Random.Range(1, 3);
+                            }
+                            if (roll == 1)
+                            {
+                                Bian.成功 = true;
+                                Invoke("hai2", 2f);
+                                Qian.qian += 1500;
+                                Qian.qian1 += 1500;
+                                Bian.知名度 += 5;
+                                Bian.金币 += 1500 * (1 + Bian.点石成金 * 2 / 10);
+                            }
+                            else
+                            {
+                                Bian.失败 = true;
+                                Invoke("hai3", 2f);
+                            }
+                        }
+                        else
+                        {
+                            Bian.体力不足 = true;
+                            Invoke("hai1", 2f);
+                        }
+                    }
+                    else
+                    {
+                        Bian.钱不够 = true;
+                        Invoke("hai", 2f);
+
+                    }
+                }
+                else
+                {
+                    Bian.跑步力量 = true;
+                    Invoke("hai4", 2f);
+                }
+            }
+            else
+            {
+                Bian.不能比赛 = true;
+                Invoke("hai5", 2f);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 中级比赛按钮颜色 : MonoBehaviour
+{
+    void Start()
+    {
+    }
+    void Update()
+    {
+        if (Bian.中级奥数比赛a == 0)
+        {
+            GetComponent<Image>().color = UnityEngine.Color.white;
+        }
+        else
+        {
+            GetComponent<Image>().color = UnityEngine.Color.gray;
+        }
+    }
+}

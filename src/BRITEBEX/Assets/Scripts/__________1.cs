@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 显示业余奥数比赛概率1 : MonoBehaviour
+{
+    public Text text;
+    void Start()
+    {
+    }
+    void Update()
+    {
+        if (Bian.能否初级比赛a == 1)
+        {
+            text.text = (20 - Bian.zhishang).ToString();
+            if (Bian.zhishang >= 18)
+            {
+                text.text = "2";
+            }
+        }
+        else
+        {
+            text.text = string.Empty;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 学习钢琴 : MonoBehaviour
+{
+
+
+
+    public void 学习钢琴push()
+    {
+
+        if (Qian.qian >= 100)
+        {
+
+            if (Bian.初级孩子a == 1)
+            {
+                Bian.孩子智商 += 1;
+            }
+            if (Bian.中级孩子a == 1)
+            {
+                Bian.孩子智商 += 2;
+            }
+            if (Bian.高级孩子a == 1)
+            {
+                Bian.孩子智商 += 3;
+            }
+            if (Bian.顶级孩子a == 1)
+            {
+                Bian.孩子智商 += 4;
+            }
+
+        }
+        else
+        {
+            Bian.钱不够 = true;
+            Invoke("b", 2);
+        }
+    }
+    void b()
+    {
+
+        Bian.钱不够 = false;
+    }
+
+
+
+
+}

@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 显示伴侣 : MonoBehaviour
+{
+    public Text 显示伴侣text;
+
+   
+
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (Bian.初级伴侣==true)
+        {
+            显示伴侣text.text = "初级伴侣";
+        }
+        if (Bian.中级伴侣 == true)
+        {
+            显示伴侣text.text = "中级伴侣";
+        }
+        if (Bian.高级伴侣 == true)
+        {
+            显示伴侣text.text = "高级伴侣";
+        }
+        if (Bian.顶级伴侣 == true)
+        {
+            显示伴侣text.text = "顶级伴侣";
+        }
+
+     
+
+        if (Bian.初级伴侣 == false && Bian.中级伴侣 == false && Bian.高级伴侣 == false && Bian.顶级伴侣 == false)
+        {
+            显示伴侣text.text = "";
+        }
+    }
+}

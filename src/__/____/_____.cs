@@ -1,0 +1,17 @@
+using UnityEngine;
+
+
+public class 孩子程序员 : MonoBehaviour
+{
+
+    public void 孩子程序员push()
+    {
+
+        Bian.孩子程序员a = 1;
+        Bian.孩子明星a = 0;
+        Bian.孩子运动员a = 0;
+
+    }
+    
+
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class 卖鸡10 : MonoBehaviour
+{
+	public void a()
+	{
+		if (Bian.鸡 >= 10)
+		{
+			Bian.鸡 -= 10;
+			Qian.qian += 200;
+			Qian.qian1 += 200;
+			Bian.金币 += 100 * Bian.点石成金 * 2 / 10;
+			Bian.成就金币 += 100 * Bian.点石成金 * 2 / 10;
+			return;
+		}
+		Bian.卖动物 = true;
+		base.Invoke("b", 2f);
+	}
+
+	private void b()
+	{
+		Bian.卖动物 = false;
+	}
+}

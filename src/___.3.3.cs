@@ -1,0 +1,81 @@
+using UnityEngine;
+
+public class 研究鸡 : MonoBehaviour {
+	private int r1;
+	private	int r2;
+	void 后置操作1 () {
+		Bian.研究成功生物 = false;
+	}
+	void 后置操作2 () {
+		Bian.研究失败生物 = false;
+	}
+	void 后置操作3 () {
+		Bian.钱不够 = false;
+	}
+	void 后置操作4 () {
+		Bian.已拥有 = false;
+	}
+	public void 研究() {
+		if(Bian.研究鸡a == 0) {
+			if (Bian.自己研究 == true) {
+				if (Qian.qian >= 30) {
+					Qian.qian -= 30;
+					r1 = 1 + Bian.zhishang;
+					r2 = Random.Range (1, 56 - r1);
+				} else {
+						Bian.钱不够 = true;
+						Invoke ("后置操作3", 2.0f);
+					}
+			}
+			if (Bian.低级研究人员 == true) {
+				if (Qian.qian >= 500) {
+					Qian.qian -= 40;
+					r1 = 10;
+					r2 = Random.Range (1, 46 - r1);
+				} else {
+						Bian.钱不够 = true;
+						Invoke ("后置操作3", 2.0f);
+					}
+			}
+			if (Bian.中级研究人员 == true) {
+				if (Qian.qian >= 1000) {
+					Qian.qian -= 50;
+					r1 = 20;
+					r2 = Random.Range (1, 46 - r1);
+				} else {
+						Bian.钱不够 = true;
+						Invoke ("后置操作3", 2.0f);
+					}
+			}
+			if (Bian.高级研究人员 == true) {
+				if (Qian.qian >= 1500) {
+					Qian.qian -= 70;
+					r1 = 30;
+					r2 = Random.Range (1, 46 - r1);
+				} else {
+						Bian.钱不够 = true;
+						Invoke ("后置操作3", 2.0f);
+					}
+			}
+			if (r1 > 0) {
+				if (r2 == 1) {
+						Bian.研究成功生物 = true;
+						Invoke ("后置操作1", 2.0f);
+						Bian.研究鸡a = 1;
+				} else if (r1 < 98) {
+						Bian.研究失败生物 = true;
+						Invoke ("后置操作2", 2.0f);
+				}
+				if (r1 >= 98) {
+						Bian.研究成功生物 = true;
+						Invoke ("后置操作1", 2.0f);
+						Bian.研究鸡a = 1;
+				}
+			}
+		} else {
+				Bian.已拥有 = true;
+				Invoke ("后置操作4", 2.0f);
+		}
+		r1 = 0;
+	}
+}

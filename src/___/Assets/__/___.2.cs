@@ -1,0 +1,146 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class 显示一生赚钱 : MonoBehaviour
+{
+    public Text a;
+
+    private void b()
+    {
+        a.text = Qian.qian1.ToString();
+    }
+
+    private void Start()
+    {
+        Bian.开始游戏a = 0;
+        a.text = string.Empty;
+        base.Invoke("b", 5f);
+    }
+
+    private void Update()
+    {
+    }
+}
+
+public class 逐个显示字 : MonoBehaviour
+{
+    public Text aa;
+
+    private void a()
+    {
+        aa.text = "你";
+    }
+
+    private void b()
+    {
+        aa.text = "你这";
+    }
+
+    private void c()
+    {
+        aa.text = "你这一";
+    }
+
+    private void d()
+    {
+        aa.text = "你这一生";
+    }
+
+    private void e()
+    {
+        aa.text = "你这一生一";
+    }
+
+    private void f()
+    {
+        aa.text = "你这一生一共";
+    }
+
+    private void g()
+    {
+        aa.text = "你这一生一共获";
+    }
+
+    private void h()
+    {
+        aa.text = "你这一生一共获得";
+    }
+
+    private void i()
+    {
+        aa.text = "你这一生一共获得了";
+    }
+
+    private void j()
+    {
+        aa.text = "你这一生一共获得了          元";
+    }
+
+    private void k()
+    {
+        aa.text = "你这一生一共获得了          元,";
+    }
+
+    private void l()
+    {
+        aa.text = "你这一生一共获得了          元,可";
+    }
+
+    private void m()
+    {
+        aa.text = "你这一生一共获得了          元,可前";
+    }
+
+    private void n()
+    {
+        aa.text = "你这一生一共获得了          元,可前往";
+    }
+
+    private void o()
+    {
+        aa.text = "你这一生一共获得了          元,可前往前";
+    }
+
+    private void p()
+    {
+        aa.text = "你这一生一共获得了          元,可前往前世";
+    }
+
+    private void q()
+    {
+        aa.text = "你这一生一共获得了          元,可前往前世查";
+    }
+
+    private void r()
+    {
+        aa.text = "你这一生一共获得了          元,可前往前世查看";
+    }
+
+    private void Start()
+    {
+        aa.text = string.Empty;
+        a();
+        base.Invoke("b", 0.5f);
+        base.Invoke("c", 1f);
+        base.Invoke("d", 1.5f);
+        base.Invoke("e", 2.5f);
+        base.Invoke("f", 3f);
+        base.Invoke("g", 3.5f);
+        base.Invoke("h", 4f);
+        base.Invoke("i", 4.5f);
+        base.Invoke("j", 5.5f);
+        base.Invoke("k", 6f);
+        base.Invoke("l", 6.5f);
+        base.Invoke("m", 7f);
+        base.Invoke("n", 7.5f);
+        base.Invoke("o", 8f);
+        base.Invoke("p", 8.5f);
+        base.Invoke("q", 9f);
+        base.Invoke("r", 9.5f);
+    }
+
+    private void Update()
+    {
+    }
+}

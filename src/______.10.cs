@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 自动砍树研究 : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+		if (Bian.未研究)
+		{
+			this.a.text = "未研究";
+			return;
+		}
+		this.a.text = string.Empty;
+	}
+
+	public Text a;
+}

@@ -1,0 +1,68 @@
+using UnityEngine;
+
+public class 自动挖矿中级 : MonoBehaviour
+{
+	public void a()
+	{
+		if (Bian.自动挖矿a == 1)
+		{
+			if (Bian.自动挖矿初级a == 1)
+			{
+				if (Bian.shitou >= 20)
+				{
+					if (Bian.tie >= 20)
+					{
+						if (Bian.mucai >= 30)
+						{
+							Bian.mucai -= 30;
+							Bian.shitou -= 20;
+							Bian.tie -= 20;
+							Bian.自动挖矿中级a = 1;
+							Bian.自动挖矿中级数量++;
+						}
+						else
+						{
+							Bian.材料 = true;
+							base.Invoke("d", 2f);
+						}
+					}
+					else
+					{
+						Bian.材料 = true;
+						base.Invoke("d", 2f);
+					}
+				}
+				else
+				{
+					Bian.材料 = true;
+					base.Invoke("d", 2f);
+				}
+			}
+			else
+			{
+				Bian.能否自动挖矿 = true;
+				base.Invoke("b", 2f);
+			}
+		}
+		else
+		{
+			Bian.未研究 = true;
+			base.Invoke("c", 2f);
+		}
+	}
+
+	private void b()
+	{
+		Bian.能否自动挖矿 = false;
+	}
+
+	private void c()
+	{
+		Bian.未研究 = false;
+	}
+
+	private void d()
+	{
+		Bian.材料 = false;
+	}
+}

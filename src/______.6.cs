@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 自动砍树上级 : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+		if (Bian.能否自动砍树)
+		{
+			this.a.text = "清先锻造上一级";
+			return;
+		}
+		this.a.text = string.Empty;
+	}
+
+	public Text a;
+}

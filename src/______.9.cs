@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 自动砍树材料 : MonoBehaviour
+{
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+		if (Bian.材料)
+		{
+			this.a.text = "材料不够";
+			return;
+		}
+		this.a.text = string.Empty;
+	}
+
+	public Text a;
+}

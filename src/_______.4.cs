@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class 显示羊目前进度 : MonoBehaviour
+{
+    public Text a;
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        a.text = Bian.小羊进度.ToString();
+    }
+}

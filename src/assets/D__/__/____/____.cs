@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 学习武功 : MonoBehaviour
+{
+
+
+
+    public void 学习武功push()
+    {
+
+        if (Qian.qian >= 100)
+        {
+
+            if (Bian.初级孩子a == 1)
+            {
+                Bian.孩子力量 += 1;
+            }
+            if (Bian.中级孩子a == 1)
+            {
+                Bian.孩子力量 += 2;
+            }
+            if (Bian.高级孩子a == 1)
+            {
+                Bian.孩子力量 += 3;
+            }
+            if (Bian.顶级孩子a == 1)
+            {
+                Bian.孩子力量 += 4;
+            }
+
+        }
+        else
+        {
+            Bian.钱不够 = true;
+            Invoke("b", 2);
+        }
+    }
+    void b()
+    {
+
+        Bian.钱不够 = false;
+    }
+
+
+
+
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 显示孩子增加属性 : MonoBehaviour
+{
+    public Text 显示孩子增加属性text;
+    // Use this for initialization
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+      if (Bian.初级孩子)
+        {
+            显示孩子增加属性text.text = "1";
+        }
+        if (Bian.中级孩子)
+        {
+            显示孩子增加属性text.text = "3";
+        }
+        if (Bian.高级孩子)
+        {
+            显示孩子增加属性text.text = "5";
+        }
+        if (Bian.顶级孩子)
+        {
+            显示孩子增加属性text.text = "10";
+        }
+
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 能否使用 : MonoBehaviour {
+
+	public Text n;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if(Bian.材料)
+		{
+			n.text = ("工具不够");
+		}
+		else
+		{
+			n.text = string.Empty;
+		}
+	}
+}

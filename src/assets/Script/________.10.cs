@@ -1,0 +1,76 @@
+using UnityEngine;
+
+public class 自动挖矿中级使用 : MonoBehaviour {
+	public void OnClick()
+	{
+		if(Bian.去石矿场)
+		{
+			if(Bian.自动挖矿中级数量 >0)
+			{
+				Bian.自动挖矿中级数量-=1;
+				Bian.自动挖矿中级石+=1;
+			}
+			else
+			{
+				Bian.材料 = true;
+				Invoke("tili",2);
+			}
+		}
+		if(Bian.去铁矿场)
+		{
+			if(Bian.自动挖矿中级数量 >0)
+			{
+				Bian.自动挖矿中级数量-=1;
+				Bian.自动挖矿中级铁+=1;
+			}
+			else
+			{
+				Bian.材料 = true;
+				Invoke("tili",2);
+			}
+		}
+		if(Bian.去金矿场)
+		{
+			if(Bian.自动挖矿中级数量 >0)
+			{
+				Bian.自动挖矿中级数量-=1;
+				Bian.自动挖矿中级金+=1;
+			}
+			else
+			{
+				Bian.材料 = true;
+				Invoke("tili",2);
+			}
+		}
+		if(Bian.去钻石矿场)
+		{
+			if(Bian.自动挖矿中级数量 >0)
+			{
+				Bian.自动挖矿中级数量-=1;
+				Bian.自动挖矿中级钻+=1;
+			}
+			else
+			{
+				Bian.材料 = true;
+				Invoke("tili",2);
+			}
+		}
+		if(Bian.去黑科技矿场)
+		{
+			if(Bian.自动挖矿中级数量 >0)
+			{
+				Bian.自动挖矿中级数量-=1;
+				Bian.自动挖矿中级黑+=1;
+			}
+			else
+			{
+				Bian.材料 = true;
+				Invoke("tili",2);
+			}
+		}
+	}
+	void tili()
+	{
+		Bian.材料 = false;
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 求婚失败 : MonoBehaviour
+{
+    public Text t;
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if(Bian.求婚失败)
+        {
+            t.text = "求婚失败";
+        }
+        else
+        {
+            t.text = string.Empty;
+        }
+	}
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class 解除关系 : MonoBehaviour {
+    public void 解除关系xiao() {
+        if (Bian.初级伴侣)
+        {
+            Bian.初级伴侣 = false;
+            Bian.初级伴侣亲密度 = 0;
+        }
+        if (Bian.中级伴侣)
+        {
+            Bian.中级伴侣 = false;
+            Bian.中级伴侣亲密度 = 0;
+        }
+
+        if (Bian.高级伴侣)
+        {
+            Bian.高级伴侣 = false;
+            Bian.高级伴侣亲密度 = 0;
+        }
+
+        if (Bian.顶级伴侣)
+        {
+            Bian.顶级伴侣 = false;
+            Bian.顶级伴侣亲密度 = 0;
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 聚会 : MonoBehaviour
+{
+	private int 路程差 = Bian.地图路程 - 11;
+
+	private void d()
+	{
+		Bian.体力不足 = false;
+	}
+
+	public void a()
+	{
+		if (!Bian.自行车 && !Bian.电动车 && !Bian.小汽车)
+		{
+			if (路程差 < 0)
+			{
+				路程差 = -路程差;
+			}
+			if (Tili.tili >= 路程差 * 5)
+			{
+				Tili.tili -= 路程差 * 5;
+				Bian.地图路程 = 11;
+				SceneManager.LoadScene("聚会");
+			}
+			else
+			{
+				Bian.体力不足 = true;
+				Invoke("d", 2f);
+			}
+		}
+		if (Bian.自行车)
+		{
+			if (路程差 < 0)
+			{
+				路程差 = -路程差;
+			}
+			if (Tili.tili >= 路程差 * 4)
+			{
+				Tili.tili -= 路程差 * 4;
+				Bian.地图路程 = 11;
+				SceneManager.LoadScene("聚会");
+			}
+			else
+			{
+				Bian.体力不足 = true;
+				Invoke("d", 2f);
+			}
+		}
+		if (Bian.电动车)
+		{
+			if (路程差 < 0)
+			{
+				路程差 = -路程差;
+			}
+			if (Tili.tili >= 路程差 * 3)
+			{
+				Tili.tili -= 路程差 * 3;
+				Bian.地图路程 = 11;
+				SceneManager.LoadScene("聚会");
+			}
+			else
+			{
+				Bian.体力不足 = true;
+				Invoke("d", 2f);
+			}
+		}
+		if (Bian.小汽车)
+		{
+			if (路程差 < 0)
+			{
+				路程差 = -路程差;
+			}
+			if (Tili.tili >= 路程差)
+			{
+				Tili.tili -= 路程差;
+				Bian.地图路程 = 11;
+				SceneManager.LoadScene("聚会");
+			}
+			else
+			{
+				Bian.体力不足 = true;
+				Invoke("d", 2f);
+			}
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Classes;
+
+public class 文本5 : MonoBehaviour
+{
+    public Text 文本;
+
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (Bian.兑换码5 > 0)
+        {
+            文本.text = Bian.兑换码5.ToString();
+        }
+        else
+        {
+            文本.text = string.Empty;
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Classes;
+
+public class 能否买公司 : MonoBehaviour
+{
+    public Text 文本;
+
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+        if (Bian.买公司钱 == true)
+        {
+            文本.text = "钱不够";
+        }
+        else
+        {
+            文本.text = string.Empty;
+        }
+
+    }
+}

@@ -1,0 +1,92 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Classes;
+
+public class 伐木场 : MonoBehaviour
+{
+    void 体力不足()
+    {
+        Bian.体力不足 = false;
+    }
+
+    int 路程 = Bian.地图路程 - 6;
+
+    public void 伐木场地图()
+    {
+        if (Bian.自行车 == false && Bian.电动车 == false && Bian.小汽车 == false)
+        {
+            if(路程 < 0)
+            {
+                路程 = -路程;
+            }
+            if (Tili.tili >= 路程 * 5)
+            {
+                Tili.tili -= 路程 * 5;
+                Bian.地图路程 = 6;
+                SceneManager.LoadScene("伐木场");
+            }
+            else
+            {
+                Bian.体力不足 = true;
+                Invoke("体力不足", 2f);
+            }
+        }
+
+        if (Bian.自行车 == true)
+        {
+            if (路程 < 0)
+            {
+                路程 = -路程;
+            }
+            if (Tili.tili >= 路程 * 4)
+            {
+                Tili.tili -= 路程 * 4;
+                Bian.地图路程 = 6;
+                SceneManager.LoadScene("伐木场");
+            }
+            else
+            {
+                Bian.体力不足 = true;
+                Invoke("体力不足", 2f);
+            }
+        }
+
+        if (Bian.电动车 == true)
+        {
+            if (路程 < 0)
+            {
+                路程 = -路程;
+            }
+            if (Tili.tili >= 路程 * 3)
+            {
+                Tili.tili -= 路程 * 3;
+                Bian.地图路程 = 6;
+                SceneManager.LoadScene("伐木场");
+            }
+            else
+            {
+                Bian.体力不足 = true;
+                Invoke("体力不足", 2f);
+            }
+        }
+
+        if (Bian.小汽车 == true)
+        {
+            if (路程 < 0)
+            {
+                路程 = -路程;
+            }
+            if (Tili.tili >= 路程)
+            {
+                Tili.tili -= 路程;
+                Bian.地图路程 = 6;
+                SceneManager.LoadScene("伐木场");
+            }
+            else
+            {
+                Bian.体力不足 = true;
+                Invoke("体力不足", 2f);
+            }
+        }
+    }
+}

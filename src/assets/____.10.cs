@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 锻造斧子 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("锻造斧子");
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 背包工具 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("背包工具");
+	}
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 能否买菜 : MonoBehaviour
+{
+    public Text text;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (Bian.蔬菜钱==true)
+        {
+            text.text = "钱不够";
+        }
+        else
+        {
+            text.text = string.Empty;
+        }
+
+
+
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 背包食物 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("背包食物");
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 营业场所 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("营业场所");
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 蔬菜小摊 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("蔬菜小摊");
+	}
+}

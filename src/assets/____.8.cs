@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Random = System.Random;
+
+public class 选择商店 : MonoBehaviour
+{
+	public void a()
+	{
+		SceneManager.LoadScene("选择商店");
+	}
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 力大如牛 : MonoBehaviour
+{
+    public void a()
+    {
+        if (Bian.力大如牛 < 5)
+        {
+            if (Bian.金币 >= 1000 + Bian.力大如牛 * 1000)
+            {
+                Bian.金币 -= 1000 + Bian.力大如牛 * 1000;
+                Bian.力大如牛 += 1;
+            }
+            else
+            {
+                Bian.金币不够 = true;
+                Invoke("b", 2);
+            }
+        }
+        else
+        {
+            Bian.长生术等级 = true;
+            Invoke("c", 2);
+        }
+    }
+    void b()
+    {
+        Bian.金币不够 = false;
+    }
+    void c()
+    {
+        Bian.长生术等级 = false;
+    }
+}

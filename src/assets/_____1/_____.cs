@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 成就点不够 : MonoBehaviour
+{
+    public Text a;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (Bian.成就点不够)
+        {
+            a.text = "成就点不够";
+        }
+        else
+        {
+            a.text = "";
+        }
+    }
+}

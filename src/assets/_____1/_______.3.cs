@@ -1,0 +1,18 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 显示点石成金钱 : MonoBehaviour
+{
+    public Text a;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        a.text = (1000 + Bian.点石成金 * 1000).ToString();
+    }
+}

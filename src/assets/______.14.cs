@@ -1,0 +1,73 @@
+using UnityEngine;
+
+public class 随机事件动物 : MonoBehaviour
+{
+    private int a;
+
+
+    public void 按钮()
+    {
+        if (Bian.进入随机 == false)
+        {
+            if (Qian.qian >= 500)
+            {
+                Bian.进入随机 = true;
+
+                Qian.qian = Qian.qian - 400;
+
+                a = Random.Range(1, 5);//如果随机到1，获得5只鸡；如果随机到2，获得5只猪；如果随机到3，获得5只羊；如果随机到4，获得5只牛
+
+
+                if (a == 1)
+                {
+                    Bian.动物鸡 = true;
+
+
+                }
+
+                if (a == 2)
+                {
+                    Bian.动物猪 = true;
+
+                    
+                }
+
+                if (a == 3)
+                {
+                    Bian.动物羊 = true;
+
+                    
+                }
+
+                if (a == 4)
+                {
+                    Bian.动物牛 = true;
+
+                    
+                }
+            }
+            else
+            {
+                Bian.随机钱 = true;
+                Invoke("钱不够", 2f);
+            }
+        }
+        else
+        {
+            Bian.显示进入随机 = true;
+            Invoke("已进入", 2f);
+        }
+    }
+
+    
+
+    void 钱不够()
+    {
+        Bian.随机钱 = false;
+    }
+
+    void 已进入()
+    {
+        Bian.显示进入随机 = false;
+    }
+}

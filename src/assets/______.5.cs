@@ -1,0 +1,26 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 能否买卖股票 : MonoBehaviour
+{
+    public Text text;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if (Bian.股票钱==true)
+        {
+            text.text = "钱不够";
+        }
+        else
+        {
+            text.text = string.Empty;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class 调节界面尺寸 : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+       
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+    void Awake()
+    {
+
+        DontDestroyOnLoad(gameObject);
+
+    }
+    void OnWinInitSize()
+    {
+        int a = Screen.width;
+        int b = Screen.height;
+        Screen.SetResolution(640, 361, false);
+    }
+}

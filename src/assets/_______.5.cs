@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class 是否能进金矿场 : MonoBehaviour
+{
+    public Text 状态 = null;
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if(Bian.金矿场a==1)
+        {
+            状态.text = "金矿场";
+        }
+    }
+}
