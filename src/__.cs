@@ -10,7 +10,7 @@ public class 厨房 : MonoBehaviour
     }
     public void Scene()
     {
-        if(!Bian.自行车&&!Bian.电动车&&!Bian.小汽车)
+        if(Bian.自行车a==0&&Bian.电动车a==0&&Bian.小汽车a==0)
         {
             if(距离<0)
             {
@@ -28,7 +28,7 @@ public class 厨房 : MonoBehaviour
                 Invoke("显示体力不足",2f);
             }
         }
-        if(Bian.自行车)
+        if(Bian.自行车a==1&&Bian.电动车a==0&&Bian.小汽车a==0)
         {
             if(距离<0)
             {
@@ -46,7 +46,7 @@ public class 厨房 : MonoBehaviour
                 Invoke("显示体力不足",2f);
             }
         }
-        if(Bian.电动车)
+        if(Bian.电动车a==1&&Bian.小汽车a==0)
         {
             if(距离<0)
             {
@@ -64,7 +64,7 @@ public class 厨房 : MonoBehaviour
                 Invoke("显示体力不足",2f);
             }
         }
-        if(Bian.小汽车)
+        if(Bian.小汽车a==1)
         {
             if(距离<0)
             {

@@ -1,6 +1,7 @@
 // Each test starts the game as the runner does, on a fresh save, with fixed dice.
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -16,12 +17,21 @@ public abstract class GameTest
     protected GameTest()
     {
         PlayerPrefs.DeleteAll();
-        typeof(Bian).TypeInitializer.Invoke(null, null);
-        typeof(Qian).TypeInitializer.Invoke(null, null);
-        typeof(Tili).TypeInitializer.Invoke(null, null);
+        ResetState();
         UnityEngine.Random.InitState(1);
         Host.Out = TextWriter.Null;
         Host.Begin();
+    }
+
+    // the static game state as a new process has it: defaults, then the field initializers
+    protected static void ResetState()
+    {
+        foreach (var type in new[] { typeof(Bian), typeof(Qian), typeof(Tili) })
+        {
+            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
+                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            type.TypeInitializer.Invoke(null, null);
+        }
     }
 
     protected static void Click(string className, string methodName) => Host.Run("click " + className + " " + methodName);

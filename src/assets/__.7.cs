@@ -17,7 +17,7 @@ public class 集市 : MonoBehaviour
 
 	public void a()
 	{
-		if (!Bian.自行车 && !Bian.电动车 && !Bian.小汽车)
+		if (Bian.自行车a == 0 && Bian.电动车a == 0 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -41,7 +41,7 @@ public class 集市 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.自行车)
+		if (Bian.自行车a == 1 && Bian.电动车a == 0 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -65,7 +65,7 @@ public class 集市 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.电动车)
+		if (Bian.电动车a == 1 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -89,7 +89,7 @@ public class 集市 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.小汽车)
+		if (Bian.小汽车a == 1)
 		{
 			if (路程差 < 0)
 			{

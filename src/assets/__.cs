@@ -17,7 +17,7 @@ public class 牧场 : MonoBehaviour
 
 	public void a()
 	{
-		if (!Bian.自行车 && !Bian.电动车 && !Bian.小汽车)
+		if (Bian.自行车a == 0 && Bian.电动车a == 0 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -102,7 +102,92 @@ public class 牧场 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.自行车)
+		if (Bian.自行车a == 1 && Bian.电动车a == 0 && Bian.小汽车a == 0)
+		{
+			if (路程差 < 0)
+			{
+				路程差 = -路程差;
+			}
+			if (Tili.tili >= 路程差 * 4)
+			{
+				Tili.tili -= 路程差 * 4;
+				Bian.地图路程 = 8;
+				SceneManager.LoadScene("矿场");
+				随机数 = UnityEngine.Random.Range(1, 10);
+				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
+				{
+					SceneManager.LoadScene("牧场");
+					if (随机数 == 1)
+					{
+						SceneManager.LoadScene("随机事件动物");
+						Bian.传送牧场 = true;
+					}
+					Bian.进牧场 = true;
+				}
+				if (Bian.收获小鸡)
+				{
+					SceneManager.LoadScene("牧场");
+					Bian.收获小鸡 = false;
+				}
+				if (Bian.收获小猪)
+				{
+					SceneManager.LoadScene("牧场");
+					Bian.收获小猪 = false;
+				}
+				if (Bian.收获小羊)
+				{
+					SceneManager.LoadScene("牧场");
+					Bian.收获小羊 = false;
+				}
+				if (Bian.收获小牛)
+				{
+					SceneManager.LoadScene("牧场");
+					Bian.收获小牛 = false;
+				}
+				if (Bian.小牛 >= 1)
+				{
+					SceneManager.LoadScene("牧场培养");
+					if (随机数 == 1)
+					{
+						SceneManager.LoadScene("随机事件动物");
+						Bian.传送牧场培养 = true;
+					}
+				}
+				if (Bian.小鸡 >= 1)
+				{
+					SceneManager.LoadScene("牧场培养");
+					if (随机数 == 1)
+					{
+						SceneManager.LoadScene("随机事件动物");
+						Bian.传送牧场培养 = true;
+					}
+				}
+				if (Bian.小猪 >= 1)
+				{
+					SceneManager.LoadScene("牧场培养");
+					if (随机数 == 1)
+					{
+						SceneManager.LoadScene("随机事件动物");
+						Bian.传送牧场培养 = true;
+					}
+				}
+				if (Bian.小羊 >= 1)
+				{
+					SceneManager.LoadScene("牧场培养");
+					if (随机数 == 1)
+					{
+						SceneManager.LoadScene("随机事件动物");
+						Bian.传送牧场培养 = true;
+					}
+				}
+			}
+			else
+			{
+				Bian.体力不足 = true;
+				Invoke("d", 2f);
+			}
+		}
+		if (Bian.电动车a == 1 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -187,7 +272,7 @@ public class 牧场 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.电动车)
+		if (Bian.小汽车a == 1)
 		{
 			if (路程差 < 0)
 			{
@@ -196,91 +281,6 @@ public class 牧场 : MonoBehaviour
 			if (Tili.tili >= 路程差)
 			{
 				Tili.tili -= 路程差;
-				Bian.地图路程 = 8;
-				SceneManager.LoadScene("矿场");
-				随机数 = UnityEngine.Random.Range(1, 10);
-				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
-				{
-					SceneManager.LoadScene("牧场");
-					if (随机数 == 1)
-					{
-						SceneManager.LoadScene("随机事件动物");
-						Bian.传送牧场 = true;
-					}
-					Bian.进牧场 = true;
-				}
-				if (Bian.收获小鸡)
-				{
-					SceneManager.LoadScene("牧场");
-					Bian.收获小鸡 = false;
-				}
-				if (Bian.收获小猪)
-				{
-					SceneManager.LoadScene("牧场");
-					Bian.收获小猪 = false;
-				}
-				if (Bian.收获小羊)
-				{
-					SceneManager.LoadScene("牧场");
-					Bian.收获小羊 = false;
-				}
-				if (Bian.收获小牛)
-				{
-					SceneManager.LoadScene("牧场");
-					Bian.收获小牛 = false;
-				}
-				if (Bian.小牛 >= 1)
-				{
-					SceneManager.LoadScene("牧场培养");
-					if (随机数 == 1)
-					{
-						SceneManager.LoadScene("随机事件动物");
-						Bian.传送牧场培养 = true;
-					}
-				}
-				if (Bian.小鸡 >= 1)
-				{
-					SceneManager.LoadScene("牧场培养");
-					if (随机数 == 1)
-					{
-						SceneManager.LoadScene("随机事件动物");
-						Bian.传送牧场培养 = true;
-					}
-				}
-				if (Bian.小猪 >= 1)
-				{
-					SceneManager.LoadScene("牧场培养");
-					if (随机数 == 1)
-					{
-						SceneManager.LoadScene("随机事件动物");
-						Bian.传送牧场培养 = true;
-					}
-				}
-				if (Bian.小羊 >= 1)
-				{
-					SceneManager.LoadScene("牧场培养");
-					if (随机数 == 1)
-					{
-						SceneManager.LoadScene("随机事件动物");
-						Bian.传送牧场培养 = true;
-					}
-				}
-			}
-			else
-			{
-				Bian.体力不足 = true;
-				Invoke("d", 2f);
-			}
-		}
-		if (Bian.小汽车)
-		{
-			if (路程差 < 0)
-			{
-				路程差 = -路程差;
-			}
-			if (Tili.tili >= 路程差 * 5)
-			{
-				Tili.tili -= 路程差 * 5;
 				Bian.地图路程 = 8;
 				SceneManager.LoadScene("矿场");
 				随机数 = UnityEngine.Random.Range(1, 10);

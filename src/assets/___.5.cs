@@ -15,7 +15,7 @@ public class 研究所 : MonoBehaviour
 
 	public void a()
 	{
-		if (!Bian.自行车 && !Bian.电动车 && !Bian.小汽车)
+		if (Bian.自行车a == 0 && Bian.电动车a == 0 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -33,7 +33,7 @@ public class 研究所 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.自行车)
+		if (Bian.自行车a == 1 && Bian.电动车a == 0 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -51,7 +51,7 @@ public class 研究所 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.电动车)
+		if (Bian.电动车a == 1 && Bian.小汽车a == 0)
 		{
 			if (路程差 < 0)
 			{
@@ -69,7 +69,7 @@ public class 研究所 : MonoBehaviour
 				Invoke("d", 2f);
 			}
 		}
-		if (Bian.小汽车)
+		if (Bian.小汽车a == 1)
 		{
 			if (路程差 < 0)
 			{

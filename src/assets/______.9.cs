@@ -17,6 +17,7 @@ public class 调节界面尺寸 : MonoBehaviour
     {
 
         DontDestroyOnLoad(gameObject);
+        OnWinInitSize();
 
     }
     void OnWinInitSize()

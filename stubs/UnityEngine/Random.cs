@@ -17,11 +17,5 @@ namespace UnityEngine
                 (min, max) = (max, min);
             return min == max ? min : dice.Next(min, max);
         }
-
-        // both bounds inclusive
-        public static float Range(float min, float max)
-        {
-            return min + (float)dice.NextDouble() * (max - min);
-        }
     }
 }

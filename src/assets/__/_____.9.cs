@@ -13,7 +13,7 @@ public class 伐木场 : MonoBehaviour
 
     public void 伐木场地图()
     {
-        if (Bian.自行车 == false && Bian.电动车 == false && Bian.小汽车 == false)
+        if (Bian.自行车a == 0 && Bian.电动车a == 0 && Bian.小汽车a == 0)
         {
             if(路程 < 0)
             {
@@ -32,7 +32,7 @@ public class 伐木场 : MonoBehaviour
             }
         }
 
-        if (Bian.自行车 == true)
+        if (Bian.自行车a == 1 && Bian.电动车a == 0 && Bian.小汽车a == 0)
         {
             if (路程 < 0)
             {
@@ -51,7 +51,7 @@ public class 伐木场 : MonoBehaviour
             }
         }
 
-        if (Bian.电动车 == true)
+        if (Bian.电动车a == 1 && Bian.小汽车a == 0)
         {
             if (路程 < 0)
             {
@@ -70,7 +70,7 @@ public class 伐木场 : MonoBehaviour
             }
         }
 
-        if (Bian.小汽车 == true)
+        if (Bian.小汽车a == 1)
         {
             if (路程 < 0)
             {

@@ -125,6 +125,7 @@ public class 下一天 : MonoBehaviour
             if (Bian.出牧场)
             {
                 SceneManager.LoadScene("牧场");
+                Bian.出牧场 = false;
             }
             if (Bian.小鸡 > 0)
             {
@@ -200,6 +201,7 @@ public class 下一天 : MonoBehaviour
             Bian.美味零食破产 = false;
             Bian.电动汽车破产 = false;
             Bian.上天大火箭破产 = false;
+            Bian.shitou += Bian.每天石头;
             Bian.tie += Bian.每天铁;
             Bian.jin += Bian.每天金;
             Bian.zuanshi += Bian.每天钻石;
