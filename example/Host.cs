@@ -41,7 +41,7 @@ public static class Host
         }
         catch (Exception e) when (e is ArgumentException || e is FormatException || e is TargetInvocationException)
         {
-            Out.WriteLine((e.InnerException ?? e).Message);
+            Out.WriteLine("error: " + (e.InnerException ?? e).Message);
         }
         if (SceneManager.loads != loads)
         {

@@ -11,7 +11,7 @@ public class 每天砍树 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        Bian.每天砍树 = Bian.自动砍树初级数量 * 20 + Bian.自动砍树中级数量 * 60 + Bian.自动砍树高级数量 * 100;
+        Bian.每天砍树 = Bian.使用自动砍树初级 * 20 + Bian.使用自动砍树中级 * 60 + Bian.使用自动砍树高级 * 100;
 
     }
 }

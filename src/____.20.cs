@@ -70,6 +70,7 @@ public class 计算属性 : MonoBehaviour
 
         if (Bian.机器损坏 == 1)
         {
+            Bian.机器损坏 = 0;
             a = UnityEngine.Random.Range(1, 5);//识别为1生产砖机器损坏，识别为2生产零件机器损坏，识别为3打磨珠宝机器损坏，识别为4采集石油机器损坏
         }
 
@@ -80,6 +81,7 @@ public class 计算属性 : MonoBehaviour
                 Bian.生产砖机器损坏 = Bian.生产砖机器损坏 + 1;
 
                 Bian.生产砖机器数量 = Bian.生产砖机器数量 - 1;
+                a = 0;
             }
             else
             {
@@ -94,6 +96,7 @@ public class 计算属性 : MonoBehaviour
                 Bian.生产零件机器损坏 = Bian.生产零件机器损坏 + 1;
 
                 Bian.生产零件机器数量 = Bian.生产零件机器数量 - 1;
+                a = 0;
             }
             else
             {
@@ -108,6 +111,7 @@ public class 计算属性 : MonoBehaviour
                 Bian.打磨珠宝机器损坏 = Bian.打磨珠宝机器损坏 + 1;
 
                 Bian.打磨珠宝机器数量 = Bian.打磨珠宝机器数量 - 1;
+                a = 0;
             }
             else
             {
@@ -122,6 +126,7 @@ public class 计算属性 : MonoBehaviour
                 Bian.采集石油机器损坏 = Bian.采集石油机器损坏 + 1;
 
                 Bian.采集石油机器数量 = Bian.采集石油机器数量 - 1;
+                a = 0;
             }
             else
             {

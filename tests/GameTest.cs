@@ -14,12 +14,14 @@ public abstract class GameTest
         Environment.SetEnvironmentVariable("UNITY_PLAYERPREFS", Path.Combine(Path.GetTempPath(), "playerprefs-tests.txt"));
     }
 
+    readonly StringWriter output = new StringWriter();
+
     protected GameTest()
     {
         PlayerPrefs.DeleteAll();
         ResetState();
         UnityEngine.Random.InitState(1);
-        Host.Out = TextWriter.Null;
+        Host.Out = output;
         Host.Begin();
     }
 
@@ -34,7 +36,13 @@ public abstract class GameTest
         }
     }
 
-    protected static void Click(string className, string methodName) => Host.Run("click " + className + " " + methodName);
+    // a button press as the runner makes it; the runner's error lines fail the test
+    protected void Click(string className, string methodName)
+    {
+        Host.Run("click " + className + " " + methodName);
+        Assert.DoesNotContain("error", output.ToString());
+        Assert.DoesNotContain("unknown", output.ToString());
+    }
 
     protected static string Show(string className, string field)
     {
@@ -42,5 +50,5 @@ public abstract class GameTest
         return ((UnityEngine.UI.Text)behaviour.GetType().GetField(field).GetValue(behaviour)).text;
     }
 
-    protected static void NewGame() => Click("基本", "Scene");
+    protected void NewGame() => Click("基本", "Scene");
 }

@@ -19,7 +19,7 @@ public class 石斧 : MonoBehaviour
 			{
 				Bian.mucai -= 10;
 				Bian.shitou -= 2;
-				Bian.shitou++;
+				Bian.shifu++;
 			}
 			else
 			{

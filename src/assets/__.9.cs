@@ -16,7 +16,7 @@ public class 木斧 : MonoBehaviour
 		if (Bian.mucai >= 5)
 		{
 			Bian.mucai -= 5;
-			Bian.tiefu++;
+			Bian.mufu++;
 		}
 		else
 		{

@@ -13,6 +13,7 @@ public class 修生产砖机器 : MonoBehaviour
         {
             Qian.qian = Qian.qian - Bian.生产砖机器损坏 * 100;
             Bian.生产砖机器数量 += Bian.生产砖机器损坏;
+            Bian.生产砖机器损坏 = 0;
         }
         else
         {

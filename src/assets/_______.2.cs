@@ -13,6 +13,7 @@ public class 修生产零件机器 : MonoBehaviour
         {
             Qian.qian = Qian.qian - Bian.生产零件机器损坏 * 200;
             Bian.生产零件机器数量 += Bian.生产零件机器损坏;
+            Bian.生产零件机器损坏 = 0;
         }
         else
         { 

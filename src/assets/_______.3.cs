@@ -13,6 +13,7 @@ public class 修采集石油机器 : MonoBehaviour
         {
             Qian.qian = Qian.qian - Bian.采集石油机器损坏 * 400;
             Bian.采集石油机器数量 += Bian.采集石油机器损坏;
+            Bian.采集石油机器损坏 = 0;
         }
         else
         { 

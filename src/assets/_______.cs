@@ -13,6 +13,7 @@ public class 修打磨珠宝机器 : MonoBehaviour
         {
             Qian.qian = Qian.qian - Bian.打磨珠宝机器损坏 * 300;
             Bian.打磨珠宝机器数量 += Bian.打磨珠宝机器损坏;
+            Bian.打磨珠宝机器损坏 = 0;
         }
         else
         { 

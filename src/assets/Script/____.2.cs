@@ -28,7 +28,7 @@ public class 使用铁稿 : MonoBehaviour {
 					Bian.jin+=20;
 					ying = Random.Range (1,11);
 				}
-				if(Bian.钻石矿场)
+				if(Bian.去钻石矿场)
 				{
 					Bian.zuanshi+=20;
 					ying = Random.Range (1,6);

@@ -28,7 +28,7 @@ public class 使用钻石稿 : MonoBehaviour {
 					Bian.jin+=30;
 					ying = Random.Range (1,11);
 				}
-				if(Bian.钻石矿场)
+				if(Bian.去钻石矿场)
 				{
 					Bian.zuanshi+=30;
 					ying = Random.Range (1,6);

@@ -6,7 +6,7 @@ public class 收回自动砍树高级 : MonoBehaviour {
 		if(Bian.使用自动砍树高级 >= 1)
 		{
 			Bian.使用自动砍树高级 -= 1;
-			Bian.自动砍树初级数量 += 1;
+			Bian.自动砍树高级数量 += 1;
 			
 			
 		}

@@ -31,13 +31,13 @@ public class 使用石稿 : MonoBehaviour
                     roll = UnityEngine.Random.Range(1,16);
                 }
 
-               if (Bian.金矿场==true)
+               if (Bian.去金矿场==true)
                 {
                     Bian.jin += 15;
                     roll = UnityEngine.Random.Range(1, 11);
                 }
 
-                if (Bian.钻石矿场 == true)
+                if (Bian.去钻石矿场 == true)
                 {
                     Bian.zuanshi += 15;
                     roll = UnityEngine.Random.Range(1, 6);
