@@ -210,10 +210,6 @@ public class 保存数据1 : MonoBehaviour
             Qian.qian = 100;
             Bian.tian = 1;
             Bian.知名度 = 1;
-            Bian.小鸡最大进度 = 10 - Bian.牧场级数;
-            Bian.小猪最大进度 = 15 - Bian.牧场级数 * 2;
-            Bian.小羊最大进度 = 20 - Bian.牧场级数 * 3;
-            Bian.小牛最大进度 = 25 - Bian.牧场级数 * 4;
             Bian.黑科技商店1 = Random.Range(1, 4);
             Bian.黑科技商店2 = Random.Range(1, 4);
             Bian.黑科技商店3 = Random.Range(1, 4);
@@ -227,6 +223,10 @@ public class 保存数据1 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        Bian.小鸡最大进度 = 10 - Bian.牧场级数;
+        Bian.小猪最大进度 = 15 - Bian.牧场级数 * 2;
+        Bian.小羊最大进度 = 20 - Bian.牧场级数 * 3;
+        Bian.小牛最大进度 = 25 - Bian.牧场级数 * 4;
         PlayerPrefs.SetInt("a", Bian.tian);
         PlayerPrefs.SetInt("b", Qian.qian);
         PlayerPrefs.SetInt("c", Tili.tili);

@@ -21,6 +21,7 @@ public class 随机事件动物 : MonoBehaviour
                 if (a == 1)
                 {
                     Bian.动物鸡 = true;
+                    Bian.鸡 += 5;
 
 
                 }
@@ -28,6 +29,7 @@ public class 随机事件动物 : MonoBehaviour
                 if (a == 2)
                 {
                     Bian.动物猪 = true;
+                    Bian.猪 += 5;
 
                     
                 }
@@ -35,6 +37,7 @@ public class 随机事件动物 : MonoBehaviour
                 if (a == 3)
                 {
                     Bian.动物羊 = true;
+                    Bian.羊 += 5;
 
                     
                 }
@@ -42,6 +45,7 @@ public class 随机事件动物 : MonoBehaviour
                 if (a == 4)
                 {
                     Bian.动物牛 = true;
+                    Bian.牛 += 5;
 
                     
                 }

@@ -9,7 +9,12 @@ public class 主持人 : MonoBehaviour
     {
         钱 = 20 + Bian.知名度 * 3 / 2 + Bian.qizhi * 3 / 2;
 
-        if (Tili.tili >= 10)
+        if (Bian.主持人 == false)
+        {
+            Bian.打工 = true;
+            Invoke("b", 2);
+        }
+        else if (Tili.tili >= 10)
         {
 
             Tili.tili -= 10;
