@@ -12,13 +12,13 @@ public class 婚姻 : MonoBehaviour
     {
         if(!Bian.前往主页)
         {
-            if(!Bian.初级伴侣)
+            if(Bian.初级伴侣a==0)
             {
-                if(!Bian.中级伴侣)
+                if(Bian.中级伴侣a==0)
                 {
-                    if(!Bian.高级伴侣)
+                    if(Bian.高级伴侣a==0)
                     {
-                        if(!Bian.顶级伴侣)
+                        if(Bian.顶级伴侣a==0)
                         {
                             SceneManager.LoadScene("婚姻");
                             DontDestroyOnLoad(this);

@@ -15,27 +15,27 @@ public class 孩子 : MonoBehaviour
     {
         if(!Bian.前往主页)
         {
-            if(Bian.初级孩子)
+            if(Bian.初级孩子a==1)
             {
                 SceneManager.LoadScene("孩子培养");
                 DontDestroyOnLoad(this);
             }
-            if(Bian.中级孩子)
+            if(Bian.中级孩子a==1)
             {
                 SceneManager.LoadScene("孩子培养");
                 DontDestroyOnLoad(this);
             }
-            if(Bian.高级孩子)
+            if(Bian.高级孩子a==1)
             {
                 SceneManager.LoadScene("孩子培养");
                 DontDestroyOnLoad(this);
             }
-            if(Bian.顶级孩子)
+            if(Bian.顶级孩子a==1)
             {
                 SceneManager.LoadScene("孩子培养");
                 DontDestroyOnLoad(this);
             }
-            if(!Bian.初级孩子&&!Bian.中级孩子&&!Bian.高级孩子&&!Bian.顶级孩子)
+            if(Bian.初级孩子a==0&&Bian.中级孩子a==0&&Bian.高级孩子a==0&&Bian.顶级孩子a==0)
             {
                 Bian.没有孩子=true;
                 Invoke("无孩子",2f);

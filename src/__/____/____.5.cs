@@ -15,26 +15,26 @@ public class 显示伴侣 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (Bian.初级伴侣==true)
+        if (Bian.初级伴侣a==1)
         {
             显示伴侣text.text = "初级伴侣";
         }
-        if (Bian.中级伴侣 == true)
+        if (Bian.中级伴侣a == 1)
         {
             显示伴侣text.text = "中级伴侣";
         }
-        if (Bian.高级伴侣 == true)
+        if (Bian.高级伴侣a == 1)
         {
             显示伴侣text.text = "高级伴侣";
         }
-        if (Bian.顶级伴侣 == true)
+        if (Bian.顶级伴侣a == 1)
         {
             显示伴侣text.text = "顶级伴侣";
         }
 
      
 
-        if (Bian.初级伴侣 == false && Bian.中级伴侣 == false && Bian.高级伴侣 == false && Bian.顶级伴侣 == false)
+        if (Bian.初级伴侣a == 0 && Bian.中级伴侣a == 0 && Bian.高级伴侣a == 0 && Bian.顶级伴侣a == 0)
         {
             显示伴侣text.text = "";
         }

@@ -16,7 +16,7 @@ public class 增加气质 : MonoBehaviour {
                 Invoke("Initfalse", 2f);
             }
         }
-        if (Bian.qizhi > 10 && Bian.qizhi <= 20) {
+        else if (Bian.qizhi > 10 && Bian.qizhi <= 20) {
             if (Qian.qian >= 70) {
                 Qian.qian -= 70;
                 Bian.qizhi++;
@@ -26,7 +26,7 @@ public class 增加气质 : MonoBehaviour {
                 Invoke("Initfalse", 2f);
             }
         }
-        if (Bian.qizhi > 20 && Bian.qizhi <= 30) {
+        else if (Bian.qizhi > 20 && Bian.qizhi <= 30) {
             if (Qian.qian >= 100) {
                 Qian.qian -= 100;
                 Bian.qizhi++;
@@ -36,7 +36,7 @@ public class 增加气质 : MonoBehaviour {
                 Invoke("Initfalse", 2f);
             }
         }
-        if (Bian.qizhi > 30) {
+        else if (Bian.qizhi > 30) {
             if (Qian.qian >= 130) {
                 Qian.qian -= 130;
                 Bian.qizhi++;

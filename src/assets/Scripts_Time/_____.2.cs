@@ -23,7 +23,7 @@ public class 显示智商钱 : MonoBehaviour
         {
             t.text = "100";
         }
-        if (Bian.zhishang >= 30)
+        if (Bian.zhishang > 30)
         {
             t.text = "130";
         }

@@ -24,7 +24,7 @@ public class 显示气质钱 : MonoBehaviour
         {
             t.text = "100";
         }
-        if (Bian.qizhi >= 30)
+        if (Bian.qizhi > 30)
         {
             t.text = "130";
         }

@@ -23,7 +23,7 @@ public class 显示力量钱 : MonoBehaviour
         {
             t.text = "100";
         }
-        if (Bian.liliang>=30)
+        if (Bian.liliang>30)
         {
             t.text = "130";
         }

@@ -58,17 +58,17 @@ public class 随机事件顶级伴侣 : MonoBehaviour
                 ran = Random.Range(1, 5);
                 if (ran <= 2)
                 {
-                    Bian.初级伴侣 = false;
-                    Bian.中级伴侣 = false;
-                    Bian.高级伴侣 = false;
-                    Bian.初级伴侣婚 = false;
-                    Bian.中级伴侣婚 = false;
-                    Bian.高级伴侣婚 = false;
+                    Bian.初级伴侣a = 0;
+                    Bian.中级伴侣a = 0;
+                    Bian.高级伴侣a = 0;
+                    Bian.初级伴侣婚a = 0;
+                    Bian.中级伴侣婚a = 0;
+                    Bian.高级伴侣婚a = 0;
                     Bian.初级伴侣亲密度 = 0;
                     Bian.中级伴侣亲密度 = 0;
                     Bian.高级伴侣亲密度 = 0;
                     Bian.婚姻 = 0;
-                    Bian.顶级伴侣 = true;
+                    Bian.顶级伴侣a = 1;
                     Bian.随机成功 = true;
                     Invoke("showton成功", 2);
                     Bian.进入随机 = true;

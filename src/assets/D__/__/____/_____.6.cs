@@ -37,24 +37,24 @@ public class 显示亲密度 : MonoBehaviour
         }
 
 
-        if (Bian.初级伴侣==true)
+        if (Bian.初级伴侣a==1)
         {
             亲密度text.text = Bian.初级伴侣亲密度.ToString();
         }
 
-        if (Bian.中级伴侣 == true)
+        if (Bian.中级伴侣a == 1)
         {
             亲密度text.text = Bian.中级伴侣亲密度.ToString();
         }
 
 
-        if (Bian.高级伴侣 == true)
+        if (Bian.高级伴侣a == 1)
         {
             亲密度text.text = Bian.高级伴侣亲密度.ToString();
         }
 
 
-        if (Bian.顶级伴侣 == true)
+        if (Bian.顶级伴侣a == 1)
         {
             亲密度text.text = Bian.顶级伴侣亲密度.ToString();
         }

@@ -13,19 +13,19 @@ public class 显示孩子增加属性 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-      if (Bian.初级孩子)
+      if (Bian.初级孩子a == 1)
         {
             显示孩子增加属性text.text = "1";
         }
-        if (Bian.中级孩子)
+        if (Bian.中级孩子a == 1)
         {
             显示孩子增加属性text.text = "3";
         }
-        if (Bian.高级孩子)
+        if (Bian.高级孩子a == 1)
         {
             显示孩子增加属性text.text = "5";
         }
-        if (Bian.顶级孩子)
+        if (Bian.顶级孩子a == 1)
         {
             显示孩子增加属性text.text = "10";
         }

@@ -11,19 +11,19 @@ public class 显示是否已婚 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-        if (Bian.初级伴侣婚)
+        if (Bian.初级伴侣婚a == 1)
         {
             t.text = "已婚";
         }
-        if (Bian.中级伴侣婚)
+        if (Bian.中级伴侣婚a == 1)
         {
             t.text = "已婚";
         }
-        if (Bian.高级伴侣婚)
+        if (Bian.高级伴侣婚a == 1)
         {
             t.text = "已婚";
         }
-        if (Bian.顶级伴侣婚)
+        if (Bian.顶级伴侣婚a == 1)
         {
             t.text = "已婚";
         }
