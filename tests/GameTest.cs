@@ -1,6 +1,8 @@
 // Each test starts the game as the runner does, on a fresh save, with fixed dice.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -25,15 +27,15 @@ public abstract class GameTest
         Host.Begin();
     }
 
-    // the static game state as a new process has it: defaults, then the field initializers
+    // the static game state as a new process has it, taken before any test changes it
+    static readonly Dictionary<FieldInfo, object> initialState = new[] { typeof(Bian), typeof(Qian), typeof(Tili) }
+        .SelectMany(type => type.GetFields(BindingFlags.Public | BindingFlags.Static))
+        .ToDictionary(field => field, field => field.GetValue(null));
+
     protected static void ResetState()
     {
-        foreach (var type in new[] { typeof(Bian), typeof(Qian), typeof(Tili) })
-        {
-            foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
-                field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
-            type.TypeInitializer.Invoke(null, null);
-        }
+        foreach (var field in initialState)
+            field.Key.SetValue(null, field.Value);
     }
 
     // a button press as the runner makes it; the runner's error lines fail the test

@@ -20,7 +20,7 @@ public class 文员 : MonoBehaviour
             Tili.tili -= 10;
             Qian.qian += 钱;
             Qian.qian1 += 钱;
-            Bian.金币 += 钱 * (1 + Bian.点石成金 * 2 / 10);
+            Bian.金币 += 钱 + 钱 * Bian.点石成金 * 2 / 10;
 
 
         }

@@ -18,6 +18,21 @@ public class 领取兑换码 : MonoBehaviour
         Bian.兑换码成功1 = false;
     }
 
+    void 成功2()
+    {
+        Bian.兑换码成功2 = false;
+    }
+
+    void 成功3()
+    {
+        Bian.兑换码成功3 = false;
+    }
+
+    void 成功4()
+    {
+        Bian.兑换码成功4 = false;
+    }
+
     public void 领取()
     {
         
@@ -177,6 +192,7 @@ public class 领取兑换码 : MonoBehaviour
                                 if (Bian.兑换码081527a == 0)
                                 {
                                     Bian.兑换码成功2 = true;
+                                    Invoke("成功2", 2f);
                                     Bian.知识渊博 = 5;
                                     Bian.兑换码081527a = 1;
 
@@ -240,6 +256,7 @@ public class 领取兑换码 : MonoBehaviour
                                 if (Bian.兑换码060116a == 0)
                                 {
                                     Bian.兑换码成功3 = true;
+                                    Invoke("成功3", 2f);
                                     Bian.学富五车 = 5;
                                     Bian.兑换码060116a = 1;
 
@@ -302,6 +319,7 @@ public class 领取兑换码 : MonoBehaviour
                                 if (Bian.兑换码868756a == 0)
                                 {
                                     Bian.兑换码成功4 = true;
+                                    Invoke("成功4", 2f);
                                     Bian.金币 += 1500;
                                     Bian.兑换码868756a = 1;
                                 }
@@ -352,6 +370,18 @@ public class 领取兑换码 : MonoBehaviour
             Bian.兑换码失败 = false;
         }
         if (Bian.兑换码成功1 == true && Bian.兑换码失败 == true)
+        {
+            Bian.兑换码失败 = false;
+        }
+        if (Bian.兑换码成功2 == true && Bian.兑换码失败 == true)
+        {
+            Bian.兑换码失败 = false;
+        }
+        if (Bian.兑换码成功3 == true && Bian.兑换码失败 == true)
+        {
+            Bian.兑换码失败 = false;
+        }
+        if (Bian.兑换码成功4 == true && Bian.兑换码失败 == true)
         {
             Bian.兑换码失败 = false;
         }

@@ -332,7 +332,7 @@ public class Bian
     public static int 土豪金 = 0;//土豪金
     public static int 加神铁 = 0;//加神铁
     public static bool 土豪金不够 = false;//土豪金不够
-    public static bool 家财万贯 = true;//家财万贯
+    public static bool 家财万贯 = false;//家财万贯
     public static int 加赤钻 = 0;//加赤钻
     public static int 加土豪金 = 0;//加土豪金
     public static bool 成就点不够 = false;//成就点不够

@@ -51,7 +51,7 @@ public class 跑步比赛1 : MonoBehaviour {
                             Qian.qian += 900;
                             Bian.知名度 += 3;
                             Qian.qian1 += 900;
-                            Bian.金币 += 900 * (1 + Bian.点石成金 * 2 / 10);
+                            Bian.金币 += 900 + 900 * Bian.点石成金 * 2 / 10;
                         }
                         else
                         {

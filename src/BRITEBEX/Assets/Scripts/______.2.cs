@@ -56,7 +56,7 @@ public class 中级跑步比赛 : MonoBehaviour {
                                 Qian.qian += 1500;
                                 Qian.qian1 += 1500;
                                 Bian.知名度 += 5;
-                                Bian.金币 += 1500 * (1 + Bian.点石成金 * 2 / 10);
+                                Bian.金币 += 1500 + 1500 * Bian.点石成金 * 2 / 10;
                             }
                             else
                             {

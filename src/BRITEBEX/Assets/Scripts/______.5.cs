@@ -57,7 +57,7 @@ public class 顶级奥数比赛 : MonoBehaviour {
                                 Qian.qian += 3000;
                                 Bian.知名度 += 7;
                                 Qian.qian1 += 3000;
-                                Bian.金币 += 3000 * (1 + Bian.点石成金 * 2 / 10);
+                                Bian.金币 += 3000 + 3000 * Bian.点石成金 * 2 / 10;
                             }
                             else
                             {

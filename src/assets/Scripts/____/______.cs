@@ -58,7 +58,7 @@ public class 参加舞蹈比赛 : MonoBehaviour {
         {
             Qian.qian += 500;
             Qian.qian1 += 500;
-            Bian.金币 += 500 * (1 + Bian.点石成金 * 2 / 10);
+            Bian.金币 += 500 + 500 * Bian.点石成金 * 2 / 10;
             if (Bian.初级孩子a == 1)
             {
                 Bian.孩子气质 += 3;
