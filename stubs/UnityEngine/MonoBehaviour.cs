@@ -13,11 +13,11 @@ namespace UnityEngine
         public static readonly List<MonoBehaviour> Live = new List<MonoBehaviour>();
         static readonly HashSet<Object> kept = new HashSet<Object>();
         static readonly List<(float due, MonoBehaviour target, string method)> pending = new List<(float, MonoBehaviour, string)>();
-        public static float Clock;
+        static float clock;
 
         public void Invoke(string methodName, float time)
         {
-            pending.Add((Clock + time, this, methodName));
+            pending.Add((clock + time, this, methodName));
         }
 
         public static void DontDestroyOnLoad(Object target)
@@ -39,10 +39,10 @@ namespace UnityEngine
 
         public static void Advance(float seconds)
         {
-            Clock += seconds;
+            clock += seconds;
             while (true)
             {
-                var due = pending.Where(p => p.due <= Clock).OrderBy(p => p.due).FirstOrDefault();
+                var due = pending.Where(p => p.due <= clock).OrderBy(p => p.due).FirstOrDefault();
                 if (due.target == null)
                     break;
                 pending.Remove(due);
