@@ -17,8 +17,7 @@ public class AchievementTests : GameTest
     {
         Click("家财万贯", "家财万贯push");
         Assert.Equal("", Show("家财万贯字体", "家财万贯字体text"));
-        Host.Show("家财万贯颜色");
-        Assert.Equal(Color.red, ((UnityEngine.UI.Button)Host.Behaviour("家财万贯颜色").GetType().GetField("button").GetValue(Host.Behaviour("家财万贯颜色"))).colors.normalColor);
+        Assert.Equal(Color.red, ((家财万贯颜色)Host.Show("家财万贯颜色")).button.colors.normalColor);
         Bian.金币 = 10000;
         Host.Show("计算属性");
         Assert.Equal("领取", Show("家财万贯字体", "家财万贯字体text"));
