@@ -19,7 +19,7 @@ public static class Host
     {
         MonoBehaviour.Reset();
         MonoBehaviour.DontDestroyOnLoad(Behaviour("保存数据1"));
-        MonoBehaviour.DontDestroyOnLoad(Behaviour("前往主页变量"));
+        Behaviour("前往主页变量");
     }
 
     public static void Run(string line)
@@ -47,6 +47,8 @@ public static class Host
         {
             Out.WriteLine("scene: " + SceneManager.loaded);
             MonoBehaviour.DropScene();
+            if (SceneManager.loaded == "主页")
+                Behaviour("前往主页变量");
         }
     }
 

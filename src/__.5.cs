@@ -87,6 +87,7 @@ public class 基本 : MonoBehaviour
             Bian.孩子智商=0;
             Bian.孩子气质=0;
             Bian.孩子力量=0;
+            Bian.孩子工作钱=0;
             Bian.钻石斧=0;
             Bian.钻石稿=0;
             Bian.投资小吃摊时间=0;

@@ -16,9 +16,18 @@ public class 每天挖矿 : MonoBehaviour
         Bian.每天金 = Bian.自动挖矿初级金 * 20 + Bian.自动挖矿中级金 * 60 + Bian.自动挖矿高级金 * 100;
         Bian.每天钻石 = Bian.自动挖矿初级钻 * 20 + Bian.自动挖矿中级钻 * 60 + Bian.自动挖矿高级钻 * 100;
         黑矿总数 = Bian.自动挖矿初级黑 * 20 + Bian.自动挖矿中级黑 * 60 + Bian.自动挖矿高级黑 * 100;
-        Bian.每天土豪金 = Random.Range(1, 黑矿总数 + 1);
-        Bian.每天神铁 = Random.Range(1, 黑矿总数 - Bian.每天土豪金);
-        Bian.每天赤钻 = 黑矿总数 - Bian.每天土豪金 - Bian.每天神铁;
+        if (黑矿总数 > 0)
+        {
+            Bian.每天土豪金 = Random.Range(1, 黑矿总数 + 1);
+            Bian.每天神铁 = Random.Range(1, 黑矿总数 - Bian.每天土豪金);
+            Bian.每天赤钻 = 黑矿总数 - Bian.每天土豪金 - Bian.每天神铁;
+        }
+        else
+        {
+            Bian.每天土豪金 = 0;
+            Bian.每天神铁 = 0;
+            Bian.每天赤钻 = 0;
+        }
 
     }
 

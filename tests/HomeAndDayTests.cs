@@ -6,29 +6,22 @@ using Xunit;
 public class HomeAndDayTests : GameTest
 {
     [Fact]
-    public void NewGameThenNextDay()
-    {
-        NewGame();
-        Assert.Equal("1", Show("显示天数", "天数"));
-        Click("下一天", "a");
-        Assert.Equal(2, Bian.tian);
-        Assert.Equal("2", Show("显示天数", "天数"));
-        Assert.Equal("100", Show("显示钱", "qiantext"));
-    }
-
-    [Fact]
     public void NextDayPaysDailyIncomeRefillsStaminaAndAddsMinedStone()
     {
         NewGame();
+        Assert.Equal("1", Show("显示天数", "天数"));
         Bian.路边摊a = 1;
         Bian.自动挖矿初级石 = 1;
+        Bian.土豪金 = Bian.神铁 = Bian.赤钻 = 5;
         Tili.tili = 10;
         Host.Show("每天赚钱");
         Host.Show("每天挖矿");
         Click("下一天", "a");
-        Assert.Equal(130, Qian.qian);
+        Assert.Equal("2", Show("显示天数", "天数"));
+        Assert.Equal("130", Show("显示钱", "qiantext"));
         Assert.Equal(100, Tili.tili);
         Assert.Equal(20, Bian.shitou);
+        Assert.Equal(new[] { 5, 5, 5 }, new[] { Bian.土豪金, Bian.神铁, Bian.赤钻 });
     }
 
     [Fact]
@@ -44,6 +37,11 @@ public class HomeAndDayTests : GameTest
         Assert.Equal(1, Bian.tian);
         Host.Run("wait 2");
         Assert.False(Bian.在主页);
+        NewGame();
+        Click("前往主页", "a");
+        Assert.Equal("", Show("显示钱", "qiantext"));
+        Click("地图", "scene2");
+        Assert.Equal("主页", SceneManager.loaded);
     }
 
     [Fact]
@@ -52,6 +50,10 @@ public class HomeAndDayTests : GameTest
         NewGame();
         Click("下一天", "a");
         Tili.tili = 42;
+        Bian.tudou = 2;
+        Bian.仓库 = 3;
+        Bian.富可敌国 = 4;
+        Bian.文员 = Bian.主持人 = true;
         Host.Run("wait 0");
         ResetState();
         Host.Begin();
@@ -59,6 +61,8 @@ public class HomeAndDayTests : GameTest
         NewGame();
         Assert.Equal(2, Bian.tian);
         Assert.Equal(42, Tili.tili);
+        Assert.Equal(new[] { 2, 3, 4 }, new[] { Bian.tudou, Bian.仓库, Bian.富可敌国 });
+        Assert.True(Bian.文员 && Bian.主持人);
     }
 
     [Fact]
@@ -112,6 +116,9 @@ public class HomeAndDayTests : GameTest
     {
         NewGame();
         Qian.qian1 = 500;
+        Bian.孩子程序员a = 1;
+        Bian.孩子智商 = 6;
+        Host.Show("计算属性");
         Show("第一世赚钱", "a");
         Bian.出牧场 = true;
         Bian.长生术 = 1;
@@ -129,6 +136,10 @@ public class HomeAndDayTests : GameTest
         Assert.Equal(2, Bian.人世);
         Assert.Equal(1, Bian.tian);
         Assert.Equal("500", Show("第一世赚钱", "a"));
+        Host.Show("计算属性");
+        Host.Show("每天赚钱");
+        Click("下一天", "a");
+        Assert.Equal(100, Qian.qian);
     }
 
     [Fact]

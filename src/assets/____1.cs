@@ -190,6 +190,11 @@ public class 保存数据1 : MonoBehaviour
         Bian.兑换码081527a = PlayerPrefs.GetInt("q9");
         Bian.兑换码060116a = PlayerPrefs.GetInt("r1");
         Bian.兑换码868756a = PlayerPrefs.GetInt("r2");
+        Bian.tudou = PlayerPrefs.GetInt("r3");
+        Bian.仓库 = PlayerPrefs.GetInt("r4");
+        Bian.富可敌国 = PlayerPrefs.GetInt("r5");
+        Bian.文员 = PlayerPrefs.GetInt("r6") == 1;
+        Bian.主持人 = PlayerPrefs.GetInt("r7") == 1;
         if (Bian.数据初始1 == 0)
         {
             初级抽签 = Random.Range(1, 5);
@@ -408,6 +413,11 @@ public class 保存数据1 : MonoBehaviour
         PlayerPrefs.SetInt("q9", Bian.兑换码081527a);
         PlayerPrefs.SetInt("r1", Bian.兑换码060116a);
         PlayerPrefs.SetInt("r2", Bian.兑换码868756a);
+        PlayerPrefs.SetInt("r3", Bian.tudou);
+        PlayerPrefs.SetInt("r4", Bian.仓库);
+        PlayerPrefs.SetInt("r5", Bian.富可敌国);
+        PlayerPrefs.SetInt("r6", Bian.文员 ? 1 : 0);
+        PlayerPrefs.SetInt("r7", Bian.主持人 ? 1 : 0);
     }
 
 }
