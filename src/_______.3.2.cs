@@ -11,7 +11,7 @@ public class 上天大火箭一股 : MonoBehaviour {
 	public void 点击1() {
 		if (Bian.上天大火箭破产 == false) {
 				if (Bian.股市买卖切换 == false) {
-					if (Qian.qian >= 50) {
+					if (Qian.qian >= 50 + Bian.上天大火箭价格) {
 						Qian.qian = Qian.qian - 50 - Bian.上天大火箭价格;
 						Qian.qian1 = Qian.qian1 - 50 - Bian.上天大火箭价格;
 						Bian.上天大火箭 += 1;

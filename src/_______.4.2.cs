@@ -11,7 +11,7 @@ public class 上天大火箭十股 : MonoBehaviour {
 	public void 点击1() {
 		if (Bian.上天大火箭破产 == false) {
 				if (Bian.股市买卖切换 == false) {
-					if (Qian.qian >= 500) {
+					if (Qian.qian >= 500 + Bian.上天大火箭价格 * 10) {
 						Qian.qian = Qian.qian - 500 - Bian.上天大火箭价格 * 10;
 						Qian.qian1 = Qian.qian1 - 500 - Bian.上天大火箭价格 * 10;
 						Bian.上天大火箭 += 10;

@@ -11,7 +11,7 @@ public class 上天大火箭一百股 : MonoBehaviour {
 	public void 点击1() {
 		if (Bian.上天大火箭破产 == false) {
 				if (Bian.股市买卖切换 == false) {
-					if (Qian.qian >= 5000) {
+					if (Qian.qian >= 5000 + Bian.上天大火箭价格 * 100) {
 						Qian.qian = Qian.qian - 5000 - Bian.上天大火箭价格 * 100;
 						Qian.qian1 = Qian.qian1 - 5000 - Bian.上天大火箭价格 * 100;
 						Bian.上天大火箭 += 100;

@@ -11,7 +11,7 @@ public class 好用垃圾袋一百股 : MonoBehaviour {
 	public void 点击1() {
 		if (Bian.好用垃圾袋破产 == false) {
 				if (Bian.股市买卖切换 == false) {
-					if (Qian.qian >= 1000) {
+					if (Qian.qian >= 1000 + Bian.好用垃圾袋价格 * 100) {
 						Qian.qian = Qian.qian - 1000 - Bian.好用垃圾袋价格 * 100;
 						Qian.qian1 = Qian.qian1 - 1000 - Bian.好用垃圾袋价格 * 100;
 						Bian.好用垃圾袋 += 100;

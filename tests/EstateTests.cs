@@ -59,6 +59,12 @@ public class EstateTests : GameTest
         Click("买卖切换", "买卖按下");
         Click("好用垃圾袋一股", "点击1");
         Assert.Equal(103, Qian.qian);
+        Host.Run("wait 2");
+        Qian.qian = 250;
+        Bian.美味零食价格 = 9;
+        Click("美味零食十股", "按钮");
+        Assert.Equal("钱不够", Show("能否买卖股票", "text"));
+        Assert.Equal(250, Qian.qian);
     }
 
     [Fact]
@@ -76,6 +82,10 @@ public class EstateTests : GameTest
         Assert.Equal(800, Qian.qian);
         NextDays(1);
         Assert.Equal(800, Qian.qian);
+        NextDays(1);
+        Show("显示投资小吃摊", "显示投资小吃摊text");
+        Click("投资小吃摊", "投资小吃摊push");
+        Assert.Equal(300, Qian.qian);
     }
 
     [Fact]

@@ -114,6 +114,9 @@ public class MakeAndGatherTests : GameTest
         Click("使用木稿", "OnClick");
         Assert.Equal("体力不足", Show("能否挖矿体力", "n"));
         Assert.Equal(1, Bian.mugao);
+        Tili.tili = 30;
+        Click("使用木稿", "OnClick");
+        Assert.Equal(15 + 20 + 30 + 10, Bian.zuanshi);
     }
 
     [Fact]

@@ -8,7 +8,7 @@ public class 电动汽车一股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 30)
+                if (Qian.qian >= 30 + Bian.电动汽车价格)
                 {
                     Qian.qian = Qian.qian - 30 - Bian.电动汽车价格;
 

@@ -8,7 +8,7 @@ public class 电动汽车十股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 300)
+                if (Qian.qian >= 300 + Bian.电动汽车价格 * 10)
                 {
                     Qian.qian = Qian.qian - 300 - Bian.电动汽车价格 * 10;
 

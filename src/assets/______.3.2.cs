@@ -8,7 +8,7 @@ public class 美味零食一股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 20)
+                if (Qian.qian >= 20 + Bian.美味零食价格)
                 {
                     Qian.qian = Qian.qian - 20 - Bian.美味零食价格;
 

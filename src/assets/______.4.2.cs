@@ -8,7 +8,7 @@ public class 美味零食十股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 200)
+                if (Qian.qian >= 200 + Bian.美味零食价格 * 10)
                 {
                     Qian.qian = Qian.qian - 200 - Bian.美味零食价格 * 10;
 

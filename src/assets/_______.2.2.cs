@@ -8,7 +8,7 @@ public class 电动汽车一百股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 3000)
+                if (Qian.qian >= 3000 + Bian.电动汽车价格 * 100)
                 {
                     Qian.qian = Qian.qian - 3000 - Bian.电动汽车价格 * 100;
 

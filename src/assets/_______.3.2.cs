@@ -8,7 +8,7 @@ public class 美味零食一百股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 2000)
+                if (Qian.qian >= 2000 + Bian.美味零食价格 * 100)
                 {
                     Qian.qian = Qian.qian - 2000 - Bian.美味零食价格 * 100;
 

@@ -8,7 +8,7 @@ public class 好用垃圾袋十股 : MonoBehaviour
         {
             if (Bian.股市买卖切换 == false)
             {
-                if (Qian.qian >= 100)
+                if (Qian.qian >= 100 + Bian.好用垃圾袋价格 * 10)
                 {
                     Qian.qian = Qian.qian - 100 - Bian.好用垃圾袋价格 * 10;
 

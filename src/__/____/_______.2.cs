@@ -17,7 +17,7 @@ public class 显示投资大酒店 : MonoBehaviour
         {
             显示投资大酒店text.text = "您通过投资大酒店赚了       元";
         }
-        if (Bian.投资大酒店时间 == 16)
+        if (Bian.投资大酒店时间 >= 16)
         {
             显示投资大酒店text.text = "";
             Bian.投资大酒店时间 = 0;

@@ -17,7 +17,7 @@ public class 显示投资小吃摊 : MonoBehaviour
         {
             显示投资小吃摊text.text = "您通过投资小吃摊赚了700元";
         }
-        if (Bian.投资小吃摊时间 == 6)
+        if (Bian.投资小吃摊时间 >= 6)
         {
             显示投资小吃摊text.text = "";
             Bian.投资小吃摊时间 = 0;

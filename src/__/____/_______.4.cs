@@ -18,7 +18,7 @@ public class 显示投资小饭馆 : MonoBehaviour
         {
             显示投资小饭馆text.text = "您通过投资小饭馆赚了   元";
         }
-        if (Bian.投资小饭馆时间 == 11)
+        if (Bian.投资小饭馆时间 >= 11)
         {
             显示投资小饭馆text.text = "";
             Bian.投资小饭馆时间 = 0;

@@ -41,7 +41,7 @@ public class 使用木稿 : MonoBehaviour
 
                 if (Bian.去钻石矿场 == true)
                 {
-                    Bian.zuanshi += 20;
+                    Bian.zuanshi += 10;
                     roll = UnityEngine.Random.Range(1, 6);
                 }
                 if (Bian.去黑科技矿场 == true)
