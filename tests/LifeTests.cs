@@ -71,10 +71,14 @@ public class LifeTests : GameTest
         Assert.Equal("中级伴侣", Show("显示伴侣", "显示伴侣text"));
         Click("散步", "散步xiao");
         Assert.Equal("亲密度已满", Show("显示亲密度已满", "t"));
+        Bian.中级伴侣婚a = 1;
         Click("解除关系", "解除关系xiao");
         Assert.Equal("", Show("显示伴侣", "显示伴侣text"));
         Click("婚姻", "scene2");
         Assert.Equal("婚姻", SceneManager.loaded);
+        Assert.Equal("", Show("显示是否已婚", "t"));
+        Click("生孩子", "生孩子xiao");
+        Assert.True(Bian.未婚);
     }
 
     [Fact]
@@ -108,6 +112,7 @@ public class LifeTests : GameTest
         Assert.Equal("孩子培养", SceneManager.loaded);
         Click("学习钢琴", "学习钢琴push");
         Assert.Equal(2, Bian.孩子智商);
+        Assert.Equal(0, Qian.qian);
         Qian.qian = 200;
         Click("参加钢琴比赛", "参加舞蹈比赛button");
         Assert.Equal("孩子属性不够", Show("孩子属性不够", "孩子属性不够text"));
@@ -135,6 +140,13 @@ public class LifeTests : GameTest
         Assert.Equal("钱不够", Show("能否聚会选场所", "显示"));
         Click("路边摊", "聚宴按下");
         Assert.Equal("聚会选菜", SceneManager.loaded);
+        Click("聚餐返回", "聚餐返回按下");
+        Assert.Equal(100, Qian.qian);
+        Bian.大酒店a = 1;
+        Click("大酒店", "聚宴按下");
+        Click("聚餐返回", "聚餐返回按下");
+        Assert.Equal(100, Qian.qian);
+        Click("路边摊", "聚宴按下");
         Click("至尊套餐", "聚宴按下");
         Assert.Equal("钱不够", Show("聚会能否选菜", "显示"));
         Qian.qian = 50;
@@ -165,5 +177,9 @@ public class LifeTests : GameTest
         Qian.qian = 50;
         Click("散步", "散步xiao");
         Assert.Equal(55, Bian.顶级伴侣亲密度);
+        Until(() => Bian.智商失败, () => { Bian.进入智商 = false; Qian.qian = 200; Click("随机事件智商", "按钮"); });
+        Qian.qian = 200;
+        Click("随机事件智商", "按钮");
+        Assert.Equal(200, Qian.qian);
     }
 }

@@ -28,7 +28,7 @@ public class 随机事件智商 : MonoBehaviour
                     Bian.智商失败 = true;
                     Invoke("失败", 2f);
 
-                    Bian.进入智商 = false;
+                    Bian.进入智商 = true;
                 }
             }
             else

@@ -11,7 +11,7 @@ public class 学习舞蹈 : MonoBehaviour
 
         if (Qian.qian >= 100)
         {
-
+            Qian.qian -= 100;
             if (Bian.初级孩子a == 1)
             {
                 Bian.孩子气质 += 1;
