@@ -155,10 +155,11 @@ public class EstateTests : GameTest
     [Fact]
     public void AnimalAndStockEventsGiveWhatTheyShow()
     {
-        Qian.qian = 1000;
+        Qian.qian = 400;
         Click("随机事件动物", "按钮");
         Assert.Equal(5, Bian.鸡 + Bian.猪 + Bian.羊 + Bian.牛);
         Assert.StartsWith("你获得了5只", Show("显示动物买了什么", "text"));
+        Qian.qian = 600;
         Click("随机事件股票", "按钮");
         Assert.True(Bian.显示进入随机);
         Bian.进入随机 = false;

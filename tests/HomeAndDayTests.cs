@@ -127,6 +127,7 @@ public class HomeAndDayTests : GameTest
         Assert.Equal("牧场", SceneManager.loaded);
         Assert.Equal("55", Show("显示寿命", "寿命Text"));
         Bian.tian = 55;
+        Bian.出牧场 = true;
         Click("下一天", "a");
         Assert.Equal("中转", SceneManager.loaded);
         Show("显示一生赚钱", "a");

@@ -27,7 +27,7 @@ public class 牧场 : MonoBehaviour
 			{
 				Tili.tili -= 路程差 * 5;
 				Bian.地图路程 = 8;
-				SceneManager.LoadScene("矿场");
+				SceneManager.LoadScene("牧场");
 				随机数 = UnityEngine.Random.Range(1, 10);
 				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
 				{
@@ -94,6 +94,10 @@ public class 牧场 : MonoBehaviour
 						SceneManager.LoadScene("随机事件动物");
 						Bian.传送牧场培养 = true;
 					}
+				}
+				if (随机数 == 1)
+				{
+					SceneManager.LoadScene("随机事件动物");
 				}
 			}
 			else
@@ -112,7 +116,7 @@ public class 牧场 : MonoBehaviour
 			{
 				Tili.tili -= 路程差 * 4;
 				Bian.地图路程 = 8;
-				SceneManager.LoadScene("矿场");
+				SceneManager.LoadScene("牧场");
 				随机数 = UnityEngine.Random.Range(1, 10);
 				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
 				{
@@ -179,6 +183,10 @@ public class 牧场 : MonoBehaviour
 						SceneManager.LoadScene("随机事件动物");
 						Bian.传送牧场培养 = true;
 					}
+				}
+				if (随机数 == 1)
+				{
+					SceneManager.LoadScene("随机事件动物");
 				}
 			}
 			else
@@ -197,7 +205,7 @@ public class 牧场 : MonoBehaviour
 			{
 				Tili.tili -= 路程差 * 3;
 				Bian.地图路程 = 8;
-				SceneManager.LoadScene("矿场");
+				SceneManager.LoadScene("牧场");
 				随机数 = UnityEngine.Random.Range(1, 10);
 				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
 				{
@@ -264,6 +272,10 @@ public class 牧场 : MonoBehaviour
 						SceneManager.LoadScene("随机事件动物");
 						Bian.传送牧场培养 = true;
 					}
+				}
+				if (随机数 == 1)
+				{
+					SceneManager.LoadScene("随机事件动物");
 				}
 			}
 			else
@@ -282,7 +294,7 @@ public class 牧场 : MonoBehaviour
 			{
 				Tili.tili -= 路程差;
 				Bian.地图路程 = 8;
-				SceneManager.LoadScene("矿场");
+				SceneManager.LoadScene("牧场");
 				随机数 = UnityEngine.Random.Range(1, 10);
 				if (Bian.小牛 == 0 && Bian.小羊 == 0 && Bian.小猪 == 0 && Bian.小鸡 == 0)
 				{
@@ -349,6 +361,10 @@ public class 牧场 : MonoBehaviour
 						SceneManager.LoadScene("随机事件动物");
 						Bian.传送牧场培养 = true;
 					}
+				}
+				if (随机数 == 1)
+				{
+					SceneManager.LoadScene("随机事件动物");
 				}
 			}
 			else

@@ -9,7 +9,7 @@ public class 随机事件动物 : MonoBehaviour
     {
         if (Bian.进入随机 == false)
         {
-            if (Qian.qian >= 500)
+            if (Qian.qian >= 400)
             {
                 Bian.进入随机 = true;
 

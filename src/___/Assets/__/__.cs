@@ -187,6 +187,10 @@ public class 下一天 : MonoBehaviour
                 Bian.小牛 = 0;
                 Bian.小牛进度 = 0;
             }
+            if (Bian.tian > 50 + Bian.长生术 * 5)
+            {
+                SceneManager.LoadScene("中转");
+            }
             Tili.tili = Tili.tili1;
             Qian.qian += Bian.每天赚钱;
             Qian.qian1 += Bian.每天赚钱;
