@@ -17,7 +17,9 @@ public class AchievementTests : GameTest
     {
         Click("家财万贯", "家财万贯push");
         Assert.Equal("", Show("家财万贯字体", "家财万贯字体text"));
-        Assert.Equal(Color.red, ((家财万贯颜色)Host.Show("家财万贯颜色")).button.colors.normalColor);
+        var colors = ((家财万贯颜色)Host.Show("家财万贯颜色")).button.colors;
+        Assert.Equal(Color.red, colors.normalColor);
+        Assert.Equal(1, colors.colorMultiplier);
         Bian.金币 = 10000;
         Host.Show("计算属性");
         Assert.Equal("领取", Show("家财万贯字体", "家财万贯字体text"));
@@ -77,5 +79,14 @@ public class AchievementTests : GameTest
         Assert.Equal("", Show("兑换码失败", "文本"));
         Host.Run("wait 2");
         Assert.Equal("", Show("兑换码成功", "文本"));
+        Click("清空", "清空兑换码");
+        Type("081527");
+        Assert.Equal("0", Show("文本1", "文本"));
+        Click("领取兑换码", "领取");
+        Assert.Equal(5, Bian.知识渊博);
+        Click("清空", "清空兑换码");
+        Type("060116");
+        Click("领取兑换码", "领取");
+        Assert.Equal(5, Bian.学富五车);
     }
 }

@@ -128,6 +128,9 @@ public class EstateTests : GameTest
         Click("买危房", "a");
         Assert.Equal("已拥有", Show("能否买房拥有", "a"));
         Assert.Equal(400, Qian.qian);
+        Qian.qian = 700;
+        Click("买套房", "a");
+        Assert.Equal(0, Qian.qian);
     }
 
     [Fact]

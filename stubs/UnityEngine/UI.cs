@@ -19,5 +19,6 @@ namespace UnityEngine.UI
     public struct ColorBlock
     {
         public Color normalColor, highlightedColor, pressedColor, disabledColor;
+        public float colorMultiplier;
     }
 }

@@ -16,7 +16,7 @@ public class 文本1 : MonoBehaviour
     {
         if (Bian.兑换码1 > 0)
         {
-            文本.text = Bian.兑换码1.ToString();
+            文本.text = (Bian.兑换码1 % 10).ToString();
         }
         else {
             文本.text = string.Empty;

@@ -16,7 +16,7 @@ public class 文本2 : MonoBehaviour
     {
         if (Bian.兑换码2 > 0)
         {
-            文本.text = Bian.兑换码2.ToString();
+            文本.text = (Bian.兑换码2 % 10).ToString();
         }
         else
         {

@@ -16,7 +16,7 @@ public class 文本3 : MonoBehaviour
     {
         if (Bian.兑换码3 > 0)
         {
-            文本.text = Bian.兑换码3.ToString();
+            文本.text = (Bian.兑换码3 % 10).ToString();
         }
         else
         {

@@ -16,7 +16,7 @@ public class 文本4 : MonoBehaviour
     {
         if (Bian.兑换码4 > 0)
         {
-            文本.text = Bian.兑换码4.ToString();
+            文本.text = (Bian.兑换码4 % 10).ToString();
         }
         else
         {

@@ -16,7 +16,7 @@ public class 文本5 : MonoBehaviour
     {
         if (Bian.兑换码5 > 0)
         {
-            文本.text = Bian.兑换码5.ToString();
+            文本.text = (Bian.兑换码5 % 10).ToString();
         }
         else
         {

@@ -16,7 +16,7 @@ public class 文本6 : MonoBehaviour
     {
         if (Bian.兑换码6 > 0)
         {
-            文本.text = Bian.兑换码6.ToString();
+            文本.text = (Bian.兑换码6 % 10).ToString();
         }
         else
         {

@@ -177,7 +177,7 @@ public class 领取兑换码 : MonoBehaviour
             Bian.兑换码失败 = false;
         }
 
-        if (Bian.兑换码1 == 0)
+        if (Bian.兑换码1 == 10)
         {
             if (Bian.兑换码2 == 8)
             {
@@ -241,11 +241,11 @@ public class 领取兑换码 : MonoBehaviour
         }
 
 
-        if (Bian.兑换码1 == 0)
+        if (Bian.兑换码1 == 10)
         {
             if (Bian.兑换码2 == 6)
             {
-                if (Bian.兑换码3 == 0)
+                if (Bian.兑换码3 == 10)
                 {
                     if (Bian.兑换码4 == 1)
                     {

@@ -92,7 +92,7 @@ public class 买套房 : MonoBehaviour
         {
             if (Bian.套房a == 0)
             {
-                Qian.qian -= 500;
+                Qian.qian -= 700;
                 Bian.套房a = 1;
                 Bian.知名度 += 60;
                 Tili.tili1 += 40;

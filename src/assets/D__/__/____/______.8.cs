@@ -21,6 +21,7 @@ public class 家财万贯颜色 : MonoBehaviour
             cb.highlightedColor = Color.green;
             cb.pressedColor = Color.blue;
             cb.disabledColor = Color.black;
+            cb.colorMultiplier = 1;
             button.colors = cb;   
         }
         else
