@@ -18,7 +18,7 @@ public class 每天挖矿 : MonoBehaviour
         黑矿总数 = Bian.自动挖矿初级黑 * 20 + Bian.自动挖矿中级黑 * 60 + Bian.自动挖矿高级黑 * 100;
         if (黑矿总数 > 0)
         {
-            Bian.每天土豪金 = Random.Range(1, 黑矿总数 + 1);
+            Bian.每天土豪金 = Random.Range(1, 黑矿总数 - 1);
             Bian.每天神铁 = Random.Range(1, 黑矿总数 - Bian.每天土豪金);
             Bian.每天赤钻 = 黑矿总数 - Bian.每天土豪金 - Bian.每天神铁;
         }

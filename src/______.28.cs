@@ -31,7 +31,7 @@ public class 研究自动挖矿 : MonoBehaviour {
 				if (Qian.qian >= 500) {
 					Qian.qian -= 40;
 					r1 = 10;
-					r2 = Random.Range (1, 56 - r1);
+					r2 = Random.Range (1, 46 - r1);
 				} else {
 						Bian.钱不够 = true;
 						Invoke ("后置操作3", 2.0f);

@@ -46,6 +46,7 @@ public class 使用铁稿 : MonoBehaviour {
 				if(ying == 1)
 				{
 					Bian.挖矿随机铁 = true;
+					ying = 0;
 				}
 			}
 			else

@@ -46,6 +46,7 @@ public class 使用钻石稿 : MonoBehaviour {
 				if(ying == 1)
 				{
 					Bian.挖矿随机钻石 = true;
+					ying = 0;
 				}
 			}
 			else

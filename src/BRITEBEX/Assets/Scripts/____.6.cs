@@ -57,6 +57,7 @@ public class 使用木稿 : MonoBehaviour
                 if (roll == 1)
                 {
                     Bian.挖矿随机木 = true;
+                    roll = 0;
                 }
 
 

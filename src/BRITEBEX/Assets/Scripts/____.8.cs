@@ -55,6 +55,7 @@ public class 使用石稿 : MonoBehaviour
                 if (roll == 1)
                 {
                     Bian.挖矿随机石 = true;
+                    roll = 0;
                 }
 
 
