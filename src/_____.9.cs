@@ -17,7 +17,9 @@ public class 显示聚餐好 : MonoBehaviour {
 	void Update () {
 		if (Bian.聚餐好 == true) {
 			显示.text = "知名度已加,2秒后将自动前往地图";
-			Invoke("后置操作", 2.0f);
+			if (!IsInvoking("后置操作")) {
+				Invoke("后置操作", 2.0f);
+			}
 		} else {
 			显示.text = string.Empty;
 		}

@@ -116,6 +116,9 @@ public class LifeTests : GameTest
         Qian.qian = 200;
         Click("参加钢琴比赛", "参加舞蹈比赛button");
         Assert.Equal("孩子属性不够", Show("孩子属性不够", "孩子属性不够text"));
+        Click("参加舞蹈比赛", "参加舞蹈比赛button");
+        Click("参加武功比赛", "参加武功比赛button");
+        Assert.Equal(200, Qian.qian);
         Bian.孩子智商 = 36;
         Until(() => Bian.成功, () => { Qian.qian = 200; Click("参加钢琴比赛", "参加舞蹈比赛button"); });
         Assert.Equal(500, Qian.qian);

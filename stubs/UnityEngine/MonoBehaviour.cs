@@ -20,6 +20,11 @@ namespace UnityEngine
             pending.Add((clock + time, this, methodName));
         }
 
+        public bool IsInvoking(string methodName)
+        {
+            return pending.Any(call => call.target == this && call.method == methodName);
+        }
+
         public static void DontDestroyOnLoad(Object target)
         {
             kept.Add(target);

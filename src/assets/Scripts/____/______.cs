@@ -23,10 +23,10 @@ public class 参加舞蹈比赛 : MonoBehaviour {
         选择 = 0;
         if (Qian.qian >= 200)
         {
-            Qian.qian -= 200;
-            Qian.qian1 -= 200;
             if (Bian.孩子气质 >= 6)
             {
+                Qian.qian -= 200;
+                Qian.qian1 -= 200;
                 选择 = Random.Range(1, 15);
                 if (Bian.孩子气质 >= 16)
                 {
@@ -78,7 +78,7 @@ public class 参加舞蹈比赛 : MonoBehaviour {
             Bian.成功 = true;
             Invoke("Initfalsee3", 2f);
         }
-        else
+        else if (选择 > 0)
         {
             Bian.失败 = true;
             Invoke("Initfalsee4", 2f);

@@ -10,7 +10,7 @@ public class 显示是否已婚 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-
+        t.text = string.Empty;
         if (Bian.初级伴侣婚a == 1)
         {
             t.text = "已婚";
