@@ -5,7 +5,7 @@ public class Bian
 {
 	public static int keshangji;//可升级
 	public static int qingcai = 0;//青菜
-	public static int tian = 1;//甜
+	public static int tian = 1;//天
 	public static int renshen = 0;//人参
 	public static int tudou = 0;//土豆
 	public static int mucai = 0;//木材
@@ -29,10 +29,10 @@ public class Bian
 	public static bool qingcai1 = false;//青菜吃
 	public static bool tudou1 = false;//土豆吃
 	public static bool renshen1 = false;//人参吃
-	public static bool qingcaitang = false;//清菜汤
+	public static bool qingcaitang = false;//青菜汤
 	public static bool jiankangzuofan = false;//健康做饭
 	public static bool kaotudou = false;//烤土豆
-	public static bool dunrenshen = false;//吨人参
+	public static bool dunrenshen = false;//炖人参
 	public static bool maimucai = false;//买木材
 	public static bool maishitou = false;//买石头
 	public static bool maitie = false;//买铁

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Classes;
 
 public class 个人属性 : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Classes;
 
 public class 买低级公司 : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Classes;
 
 public class 买高级公司 : MonoBehaviour
 {

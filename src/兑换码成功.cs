@@ -1,4 +1,3 @@
-using Classes;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Classes;
 
 public class 动物 : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Classes;
 
 public class 文本3 : MonoBehaviour
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Classes;
 
 public class 清空 : MonoBehaviour
 {

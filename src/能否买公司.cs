@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Classes;
 
 public class 能否买公司 : MonoBehaviour
 {

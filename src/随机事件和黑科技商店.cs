@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 public class 随机事件返回 : MonoBehaviour
 {
@@ -117,7 +118,7 @@ public class 随机事件顶级伴侣 : MonoBehaviour
 
 public class 显示第1位置 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
         
@@ -148,7 +149,7 @@ public class 显示第1位置 : MonoBehaviour
 
 public class 显示第2位置 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
         
@@ -179,7 +180,7 @@ public class 显示第2位置 : MonoBehaviour
 
 public class 显示第3位置 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
         
@@ -458,7 +459,7 @@ public class 黑科技商店买3 : MonoBehaviour
 
 public class 随机钱 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
     }
@@ -479,7 +480,7 @@ public class 随机钱 : MonoBehaviour
 
 public class 顶级伴侣失败 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
     }
@@ -500,7 +501,7 @@ public class 顶级伴侣失败 : MonoBehaviour
 
 public class 顶级伴侣成功 : MonoBehaviour
 {
-    public UnityEngine.UI.Text a;
+    public Text a;
     void Start()
     {
     }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Classes;
 
 public class 领取兑换码 : MonoBehaviour
 {
