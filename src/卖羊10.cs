@@ -14,7 +14,7 @@ public class 卖羊10 : MonoBehaviour
 			return;
 		}
 		Bian.卖动物 = true;
-		base.Invoke("b", 2f);
+		Invoke("b", 2f);
 	}
 
 	private void b()

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class 显示厨房体力 : MonoBehaviour
 {
     public Text a;
-    int tili = Bian.地图路程 - 3;
+    int 距离 = Bian.地图路程 - 3;
     void Start()
     {
 
@@ -13,25 +13,25 @@ public class 显示厨房体力 : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        if (tili < 0)
+        if (距离 < 0)
         {
-            tili = -tili;
+            距离 = -距离;
         }
         if (Bian.自行车a == 0 && Bian.电动车a == 0 && Bian.小汽车a == 0)
         {
-            a.text = (tili * 5).ToString();
+            a.text = (距离 * 5).ToString();
         }
         if (Bian.自行车a == 1)
         {
-            a.text = (tili * 4).ToString();
+            a.text = (距离 * 4).ToString();
         }
         if (Bian.电动车a == 1)
         {
-            a.text = (tili * 3).ToString();
+            a.text = (距离 * 3).ToString();
         }
         if (Bian.小汽车a == 1)
         {
-            a.text = tili.ToString();
+            a.text = 距离.ToString();
         }
     }
 }

@@ -13,7 +13,7 @@ public class 第一世赚钱 : MonoBehaviour
 		{
 			Bian.前世1 = Qian.qian1;
 		}
-		this.a.text = Bian.前世1.ToString();
+		a.text = Bian.前世1.ToString();
 	}
 
 	public Text a;

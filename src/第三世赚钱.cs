@@ -13,7 +13,7 @@ public class 第三世赚钱 : MonoBehaviour
 		{
 			Bian.前世3 = Qian.qian1;
 		}
-		this.a.text = Bian.前世3.ToString();
+		a.text = Bian.前世3.ToString();
 	}
 
 	public Text a;

@@ -13,7 +13,7 @@ public class 第二世赚钱 : MonoBehaviour
 		{
 			Bian.前世2 = Qian.qian1;
 		}
-		this.a.text = Bian.前世2.ToString();
+		a.text = Bian.前世2.ToString();
 	}
 
 	public Text a;

@@ -13,7 +13,7 @@ public class 第五世赚钱 : MonoBehaviour
 		{
 			Bian.前世5 = Qian.qian1;
 		}
-		this.a.text = Bian.前世5.ToString();
+		a.text = Bian.前世5.ToString();
 	}
 
 	public Text a;

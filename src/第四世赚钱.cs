@@ -13,7 +13,7 @@ public class 第四世赚钱 : MonoBehaviour
 		{
 			Bian.前世4 = Qian.qian1;
 		}
-		this.a.text = Bian.前世4.ToString();
+		a.text = Bian.前世4.ToString();
 	}
 
 	public Text a;

@@ -11,10 +11,10 @@ public class 能否卖动物 : MonoBehaviour
 	{
 		if (Bian.卖动物)
 		{
-			this.a.text = "动物数量不够";
+			a.text = "动物数量不够";
 			return;
 		}
-		this.a.text = string.Empty;
+		a.text = string.Empty;
 	}
 
 	public Text a;

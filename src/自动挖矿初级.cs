@@ -18,19 +18,19 @@ public class 自动挖矿初级 : MonoBehaviour
 				else
 				{
 					Bian.材料 = true;
-					base.Invoke("d", 2f);
+					Invoke("d", 2f);
 				}
 			}
 			else
 			{
 				Bian.材料 = true;
-				base.Invoke("d", 2f);
+				Invoke("d", 2f);
 			}
 		}
 		else
 		{
 			Bian.未研究 = true;
-			base.Invoke("c", 2f);
+			Invoke("c", 2f);
 		}
 	}
 

@@ -11,10 +11,10 @@ public class 自动挖矿材料 : MonoBehaviour
 	{
 		if (Bian.材料)
 		{
-			this.a.text = "材料不够";
+			a.text = "材料不够";
 			return;
 		}
-		this.a.text = string.Empty;
+		a.text = string.Empty;
 	}
 
 	public Text a;

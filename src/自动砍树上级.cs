@@ -11,10 +11,10 @@ public class 自动砍树上级 : MonoBehaviour
 	{
 		if (Bian.能否自动砍树)
 		{
-			this.a.text = "清先锻造上一级";
+			a.text = "清先锻造上一级";
 			return;
 		}
-		this.a.text = string.Empty;
+		a.text = string.Empty;
 	}
 
 	public Text a;

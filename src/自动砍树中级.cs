@@ -23,31 +23,31 @@ public class 自动砍树中级 : MonoBehaviour
 						else
 						{
 							Bian.材料 = true;
-							base.Invoke("d", 2f);
+							Invoke("d", 2f);
 						}
 					}
 					else
 					{
 						Bian.材料 = true;
-						base.Invoke("d", 2f);
+						Invoke("d", 2f);
 					}
 				}
 				else
 				{
 					Bian.材料 = true;
-					base.Invoke("d", 2f);
+					Invoke("d", 2f);
 				}
 			}
 			else
 			{
 				Bian.能否自动砍树 = true;
-				base.Invoke("b", 2f);
+				Invoke("b", 2f);
 			}
 		}
 		else
 		{
 			Bian.未研究 = true;
-			base.Invoke("c", 2f);
+			Invoke("c", 2f);
 		}
 	}
 

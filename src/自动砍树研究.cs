@@ -11,10 +11,10 @@ public class 自动砍树研究 : MonoBehaviour
 	{
 		if (Bian.未研究)
 		{
-			this.a.text = "未研究";
+			a.text = "未研究";
 			return;
 		}
-		this.a.text = string.Empty;
+		a.text = string.Empty;
 	}
 
 	public Text a;

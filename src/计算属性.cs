@@ -1,8 +1,9 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public class 计算属性 : MonoBehaviour
 {
-    private int a;
+    private int 损坏机器;
 
     // Start is called before the first frame update
     void Start()
@@ -31,7 +32,7 @@ public class 计算属性 : MonoBehaviour
 
         if (Bian.tian >= 100)
         {
-            UnityEngine.SceneManagement.SceneManager.LoadScene("主页");
+            SceneManager.LoadScene("主页");
         }
 
 
@@ -71,66 +72,66 @@ public class 计算属性 : MonoBehaviour
         if (Bian.机器损坏 == 1)
         {
             Bian.机器损坏 = 0;
-            a = UnityEngine.Random.Range(1, 5);//识别为1生产砖机器损坏，识别为2生产零件机器损坏，识别为3打磨珠宝机器损坏，识别为4采集石油机器损坏
+            损坏机器 = Random.Range(1, 5);//识别为1生产砖机器损坏，识别为2生产零件机器损坏，识别为3打磨珠宝机器损坏，识别为4采集石油机器损坏
         }
 
-        if (a == 1)
+        if (损坏机器 == 1)
         {
             if (Bian.生产砖机器数量 > 0)
             {
                 Bian.生产砖机器损坏 = Bian.生产砖机器损坏 + 1;
 
                 Bian.生产砖机器数量 = Bian.生产砖机器数量 - 1;
-                a = 0;
+                损坏机器 = 0;
             }
             else
             {
-                a = UnityEngine.Random.Range(1, 5);
+                损坏机器 = Random.Range(1, 5);
             }
         }
 
-        if (a == 2)
+        if (损坏机器 == 2)
         {
             if (Bian.生产零件机器数量 > 0)
             {
                 Bian.生产零件机器损坏 = Bian.生产零件机器损坏 + 1;
 
                 Bian.生产零件机器数量 = Bian.生产零件机器数量 - 1;
-                a = 0;
+                损坏机器 = 0;
             }
             else
             {
-                a = UnityEngine.Random.Range(1, 5);
+                损坏机器 = Random.Range(1, 5);
             }
         }
 
-        if (a == 3)
+        if (损坏机器 == 3)
         {
             if (Bian.打磨珠宝机器数量 > 0)
             {
                 Bian.打磨珠宝机器损坏 = Bian.打磨珠宝机器损坏 + 1;
 
                 Bian.打磨珠宝机器数量 = Bian.打磨珠宝机器数量 - 1;
-                a = 0;
+                损坏机器 = 0;
             }
             else
             {
-                a = UnityEngine.Random.Range(1, 5);
+                损坏机器 = Random.Range(1, 5);
             }
         }
 
-        if (a == 4)
+        if (损坏机器 == 4)
         {
             if (Bian.采集石油机器数量 > 0)
             {
                 Bian.采集石油机器损坏 = Bian.采集石油机器损坏 + 1;
 
                 Bian.采集石油机器数量 = Bian.采集石油机器数量 - 1;
-                a = 0;
+                损坏机器 = 0;
             }
             else
             {
-                a = UnityEngine.Random.Range(1, 5);
+                损坏机器 = Random.Range(1, 5);
             }
         }
 

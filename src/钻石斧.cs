@@ -14,13 +14,13 @@ public class 钻石斧 : MonoBehaviour
 				return;
 			}
 			Bian.做斧子 = true;
-			base.Invoke("b", 2f);
+			Invoke("b", 2f);
 			return;
 		}
 		else
 		{
 			Bian.做斧子 = true;
-			base.Invoke("b", 2f);
+			Invoke("b", 2f);
 		}
 	}
 

@@ -14,13 +14,13 @@ public class 铁镐 : MonoBehaviour
 				return;
 			}
 			Bian.做稿子 = true;
-			base.Invoke("b", 2f);
+			Invoke("b", 2f);
 			return;
 		}
 		else
 		{
 			Bian.做稿子 = true;
-			base.Invoke("b", 2f);
+			Invoke("b", 2f);
 		}
 	}
 

@@ -11,7 +11,7 @@ public class 青菜叶 : MonoBehaviour
 			return;
 		}
 		Bian.厨房材料 = true;
-		base.Invoke("b", 2f);
+		Invoke("b", 2f);
 	}
 
 	private void b()
