@@ -22,8 +22,6 @@ public class 调节界面尺寸 : MonoBehaviour
     }
     void OnWinInitSize()
     {
-        int a = Screen.width;
-        int b = Screen.height;
         Screen.SetResolution(640, 361, false);
     }
 }

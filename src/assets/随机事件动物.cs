@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class 随机事件动物 : MonoBehaviour
 {
-    private int a;
+    private int 随机数;
 
 
     public void 按钮()
@@ -15,10 +15,10 @@ public class 随机事件动物 : MonoBehaviour
 
                 Qian.qian = Qian.qian - 400;
 
-                a = Random.Range(1, 5);//如果随机到1，获得5只鸡；如果随机到2，获得5只猪；如果随机到3，获得5只羊；如果随机到4，获得5只牛
+                随机数 = Random.Range(1, 5);//如果随机到1，获得5只鸡；如果随机到2，获得5只猪；如果随机到3，获得5只羊；如果随机到4，获得5只牛
 
 
-                if (a == 1)
+                if (随机数 == 1)
                 {
                     Bian.动物鸡 = true;
                     Bian.鸡 += 5;
@@ -26,7 +26,7 @@ public class 随机事件动物 : MonoBehaviour
 
                 }
 
-                if (a == 2)
+                if (随机数 == 2)
                 {
                     Bian.动物猪 = true;
                     Bian.猪 += 5;
@@ -34,7 +34,7 @@ public class 随机事件动物 : MonoBehaviour
                     
                 }
 
-                if (a == 3)
+                if (随机数 == 3)
                 {
                     Bian.动物羊 = true;
                     Bian.羊 += 5;
@@ -42,7 +42,7 @@ public class 随机事件动物 : MonoBehaviour
                     
                 }
 
-                if (a == 4)
+                if (随机数 == 4)
                 {
                     Bian.动物牛 = true;
                     Bian.牛 += 5;

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class 随机事件气质 : MonoBehaviour
 {
-    private int a;
+    private int 随机数;
 
     public void 按钮()
     {
@@ -12,9 +12,9 @@ public class 随机事件气质 : MonoBehaviour
             {
                 Qian.qian = Qian.qian - 200;
 
-                a = Random.Range(1, 5);
+                随机数 = Random.Range(1, 5);
 
-                if (a <= 2)
+                if (随机数 <= 2)
                 {
                     Bian.qizhi = Bian.qizhi + 10;
 

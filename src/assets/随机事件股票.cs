@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class 随机事件股票 : MonoBehaviour
 {
-    private int a;
+    private int 随机数;
 
 
     public void 按钮()
@@ -15,10 +15,10 @@ public class 随机事件股票 : MonoBehaviour
 
                 Qian.qian = Qian.qian - 500;
 
-                a = Random.Range(1, 9);  //如果随机到1，获得20股好用垃圾袋；如果随机到2，获得20股美味零食；如果随机到3，获得20股电动汽车；如果随机到4，获得20股上天大火箭；
+                随机数 = Random.Range(1, 9);  //如果随机到1，获得20股好用垃圾袋；如果随机到2，获得20股美味零食；如果随机到3，获得20股电动汽车；如果随机到4，获得20股上天大火箭；
                                          //如果随机到5，获得20股好用垃圾袋；如果随机到6，获得20股美味零食；如果随机到7，获得20股电动汽车；如果随机到8，获得20股上天大火箭；
 
-                if (a == 1)
+                if (随机数 == 1)
                 {
                     Bian.好用垃圾袋 = Bian.好用垃圾袋 + 20;
 
@@ -27,28 +27,28 @@ public class 随机事件股票 : MonoBehaviour
 
                 }
 
-                if (a == 2)
+                if (随机数 == 2)
                 {
                     Bian.美味零食 = Bian.美味零食 + 20;
 
                     Bian.股票美味零食 = true;
                 }
 
-                if (a == 3)
+                if (随机数 == 3)
                 {
                     Bian.电动汽车 = Bian.电动汽车 + 20;
 
                     Bian.股票电动汽车 = true;
                 }
 
-                if (a == 4)
+                if (随机数 == 4)
                 {
                     Bian.上天大火箭 = Bian.上天大火箭 + 20;
 
                     Bian.股票上天大火箭 = true;
                 }
 
-                if (a == 5)
+                if (随机数 == 5)
                 {
                     Bian.好用垃圾袋 = Bian.好用垃圾袋 + 20;
 
@@ -57,21 +57,21 @@ public class 随机事件股票 : MonoBehaviour
 
                 }
 
-                if (a == 6)
+                if (随机数 == 6)
                 {
                     Bian.美味零食 = Bian.美味零食 + 20;
 
                     Bian.股票美味零食 = true;
                 }
 
-                if (a == 7)
+                if (随机数 == 7)
                 {
                     Bian.电动汽车 = Bian.电动汽车 + 20;
 
                     Bian.股票电动汽车 = true;
                 }
 
-                if (a == 8)
+                if (随机数 == 8)
                 {
                     Bian.上天大火箭 = Bian.上天大火箭 + 20;
 
