@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class 使用铁稿 : MonoBehaviour {
 	
-	private int ying;
+	private int 随机数;
 	
 	public void OnClick()
 	{
@@ -16,22 +16,22 @@ public class 使用铁稿 : MonoBehaviour {
 				if(Bian.去石矿场)
 				{
 					Bian.shitou+=20;
-					ying = Random.Range (1,21);
+					随机数 = Random.Range (1,21);
 				}
 				if(Bian.去铁矿场)
 				{
 					Bian.tie+=20;
-					ying = Random.Range (1,16);
+					随机数 = Random.Range (1,16);
 				}
 				if(Bian.去金矿场)
 				{
 					Bian.jin+=20;
-					ying = Random.Range (1,11);
+					随机数 = Random.Range (1,11);
 				}
 				if(Bian.去钻石矿场)
 				{
 					Bian.zuanshi+=20;
-					ying = Random.Range (1,6);
+					随机数 = Random.Range (1,6);
 				}
 				if(Bian.去黑科技矿场)
 				{
@@ -43,10 +43,10 @@ public class 使用铁稿 : MonoBehaviour {
 					Bian.土豪金 += Bian.加土豪金;
 					
 				}
-				if(ying == 1)
+				if(随机数 == 1)
 				{
 					Bian.挖矿随机铁 = true;
-					ying = 0;
+					随机数 = 0;
 				}
 			}
 			else

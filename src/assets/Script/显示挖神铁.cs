@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class 显示挖神铁 : MonoBehaviour {
 	public Text text;
-	private int want;
+	private int 数量;
 
 	void d()
 	{
@@ -23,81 +23,81 @@ public class 显示挖神铁 : MonoBehaviour {
 		}
 		if(Bian.挖矿随机木)
 		{
-			want = Random.Range(1,6);
+			数量 = Random.Range(1,6);
 			Bian.挖矿黑科技矿物 = Random.Range(1,4);
 			if(Bian.挖矿黑科技矿物 == 1)
 			{
-			   Bian.神铁 += want;
+			   Bian.神铁 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 2)
 			{
-				Bian.土豪金 += want;
+				Bian.土豪金 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 3)
 			{
-				Bian.赤钻 += want;
+				Bian.赤钻 += 数量;
 			}
-			text.text = want.ToString();
+			text.text = 数量.ToString();
 			Invoke("d",2);
 			Bian.挖矿随机木 = false;
 		}
 		if(Bian.挖矿随机石)
 		{
-			want = Random.Range(1,11);
+			数量 = Random.Range(1,11);
 			Bian.挖矿黑科技矿物 = Random.Range(1,4);
 			if(Bian.挖矿黑科技矿物 == 1)
 			{
-			  Bian.神铁 += want;
+			  Bian.神铁 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 2)
 			{
-				Bian.土豪金 += want;
+				Bian.土豪金 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 3)
 			{
-				Bian.赤钻 += want;
+				Bian.赤钻 += 数量;
 			}
-			text.text = want.ToString();
+			text.text = 数量.ToString();
 			Invoke("d",2);
 			Bian.挖矿随机石 = false;
 		}
 		if(Bian.挖矿随机铁)
 		{
-			want = Random.Range(1,16);
+			数量 = Random.Range(1,16);
 			Bian.挖矿黑科技矿物 = Random.Range(1,4);
 			if(Bian.挖矿黑科技矿物 == 1)
 			{
-			  Bian.神铁 += want;
+			  Bian.神铁 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 2)
 			{
-				Bian.土豪金 += want;
+				Bian.土豪金 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 3)
 			{
-				Bian.赤钻 += want;
+				Bian.赤钻 += 数量;
 			}
-			text.text = want.ToString();
+			text.text = 数量.ToString();
 			Invoke("d",2);
 			Bian.挖矿随机铁 = false;
 		}
 		if(Bian.挖矿随机钻石)
 		{
-			want = Random.Range(1,21);
+			数量 = Random.Range(1,21);
 			Bian.挖矿黑科技矿物 = Random.Range(1,4);
 			if(Bian.挖矿黑科技矿物 == 1)
 			{
-				Bian.神铁 += want;
+				Bian.神铁 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 2)
 			{
-				Bian.土豪金 += want;
+				Bian.土豪金 += 数量;
 			}
 			if(Bian.挖矿黑科技矿物 == 3)
 			{
-				Bian.赤钻 += want;
+				Bian.赤钻 += 数量;
 			}
-			text.text = want.ToString();
+			text.text = 数量.ToString();
 			Invoke("d",2);
 			Bian.挖矿随机钻石 = false;
 		}

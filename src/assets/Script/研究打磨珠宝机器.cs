@@ -2,22 +2,22 @@ using UnityEngine;
 
 public class 研究打磨珠宝机器 : MonoBehaviour {
 	
-	private int bonus;
-	private int wantdaydai;
+	private int 加成;
+	private int 随机数;
 	
-	void youxi()
+	void 后置操作1()
 	{
 		Bian.研究成功 = false;
 	}
-	void hh()
+	void 后置操作2()
 	{
 		Bian.研究失败 = false;
 	}
-	void kl()
+	void 后置操作3()
 	{
 		Bian.钱不够 = false;
 	}
-	void y()
+	void 后置操作4()
 	{
 		Bian.已拥有 = false;
 	}
@@ -29,14 +29,14 @@ public class 研究打磨珠宝机器 : MonoBehaviour {
 		{
 			if(Qian.qian >= 30)
 			{
-				bonus = 1+Bian.zhishang;
+				加成 = 1+Bian.zhishang;
 				Qian.qian -= 30;
-				wantdaydai = Random.Range (1,56-bonus);
+				随机数 = Random.Range (1,56-加成);
 			}
 			else
 			{
 				Bian.钱不够 = true;
-				Invoke("kl",2);
+				Invoke("后置操作3",2);
 			}
 		}
 		if(Bian.低级研究人员)
@@ -44,13 +44,13 @@ public class 研究打磨珠宝机器 : MonoBehaviour {
 			if(Qian.qian >= 500)
 			{
 				Qian.qian -= 40;
-				bonus = 10;
-				wantdaydai = Random.Range (1,46-bonus);
+				加成 = 10;
+				随机数 = Random.Range (1,46-加成);
 			}
 			else
 			{
 				Bian.钱不够 = true;
-				Invoke("kl",2);
+				Invoke("后置操作3",2);
 			}
 		}
 		if(Bian.中级研究人员)
@@ -58,13 +58,13 @@ public class 研究打磨珠宝机器 : MonoBehaviour {
 			if(Qian.qian >= 1000)
 			{
 				Qian.qian -= 50;
-				bonus = 20;
-				wantdaydai = Random.Range (1,46-bonus);
+				加成 = 20;
+				随机数 = Random.Range (1,46-加成);
 			}
 			else
 			{
 				Bian.钱不够 = true;
-				Invoke("kl",2);
+				Invoke("后置操作3",2);
 			}
 		}
 		if(Bian.高级研究人员)
@@ -72,33 +72,33 @@ public class 研究打磨珠宝机器 : MonoBehaviour {
 			if(Qian.qian >= 1500)
 			{
 				Qian.qian -= 70;
-				bonus = 30;
-				wantdaydai = Random.Range (1,46-bonus);
+				加成 = 30;
+				随机数 = Random.Range (1,46-加成);
 			}
 			else
 			{
 				Bian.钱不够 = true;
-				Invoke("kl",2);
+				Invoke("后置操作3",2);
 			}
 		}
-		if(bonus > 0)
+		if(加成 > 0)
 		{
-			if(wantdaydai == 1)
+			if(随机数 == 1)
 			{
 				Bian.研究成功 = true;
-				Invoke("youxi",2);
+				Invoke("后置操作1",2);
 				Bian.打磨珠宝机器a = 1;
 			}
-			else if(bonus < 98)
+			else if(加成 < 98)
 			{
 				Bian.研究失败 = true;
-				Invoke("hh",2);
+				Invoke("后置操作2",2);
 			}
 			
-			if(bonus >= 98)
+			if(加成 >= 98)
 			{
 				Bian.研究成功 = true;
-				Invoke("youxi",2);
+				Invoke("后置操作1",2);
 				Bian.打磨珠宝机器a = 1;
 			}
 		}
@@ -106,8 +106,8 @@ public class 研究打磨珠宝机器 : MonoBehaviour {
 		else
 		{
 		Bian.已拥有 = true;
-			Invoke("y",2);
+			Invoke("后置操作4",2);
 		}
-		bonus = 0;
+		加成 = 0;
 	}
 }
