@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public class 研究牛 : MonoBehaviour {
-	private int r1;
-	private	int r2;
+	private int 加成;
+	private	int 随机数;
 	void 后置操作1 () {
 		Bian.研究成功生物 = false;
 	}
@@ -19,9 +19,9 @@ public class 研究牛 : MonoBehaviour {
 		if(Bian.研究牛a == 0) {
 			if (Bian.自己研究 == true) {
 				if (Qian.qian >= 30) {
-					r1 = 1 + Bian.zhishang;
+					加成 = 1 + Bian.zhishang;
 					Qian.qian -= 30;
-					r2 = Random.Range (1, 56 - r1);
+					随机数 = Random.Range (1, 56 - 加成);
 				} else {
 						Bian.钱不够 = true;
 						Invoke ("后置操作3", 2.0f);
@@ -30,8 +30,8 @@ public class 研究牛 : MonoBehaviour {
 			if (Bian.低级研究人员 == true) {
 				if (Qian.qian >= 500) {
 					Qian.qian -= 40;
-					r1 = 10;
-					r2 = Random.Range (1, 46 - r1);
+					加成 = 10;
+					随机数 = Random.Range (1, 46 - 加成);
 				} else {
 						Bian.钱不够 = true;
 						Invoke ("后置操作3", 2.0f);
@@ -40,8 +40,8 @@ public class 研究牛 : MonoBehaviour {
 			if (Bian.中级研究人员 == true) {
 				if (Qian.qian >= 1000) {
 					Qian.qian -= 50;
-					r1 = 20;
-					r2 = Random.Range (1, 46 - r1);
+					加成 = 20;
+					随机数 = Random.Range (1, 46 - 加成);
 				} else {
 						Bian.钱不够 = true;
 						Invoke ("后置操作3", 2.0f);
@@ -50,23 +50,23 @@ public class 研究牛 : MonoBehaviour {
 			if (Bian.高级研究人员 == true) {
 				if (Qian.qian >= 1500) {
 					Qian.qian -= 70;
-					r1 = 30;
-					r2 = Random.Range (1, 46 - r1);
+					加成 = 30;
+					随机数 = Random.Range (1, 46 - 加成);
 				} else {
 						Bian.钱不够 = true;
 						Invoke ("后置操作3", 2.0f);
 					}
 			}
-			if (r1 > 0) {
-				if (r2 == 1) {
+			if (加成 > 0) {
+				if (随机数 == 1) {
 					Bian.研究成功生物 = true;
 					Invoke ("后置操作1", 2.0f);
 					Bian.研究牛a = 1;
-				} else if (r1 < 98) {
+				} else if (加成 < 98) {
 						Bian.研究失败生物 = true;
 						Invoke ("后置操作2", 2.0f);
 					}
-				if (r1 >= 98) {
+				if (加成 >= 98) {
 					Bian.研究成功生物 = true;
 					Invoke ("后置操作1", 2.0f);
 					Bian.研究牛a = 1;
@@ -76,6 +76,6 @@ public class 研究牛 : MonoBehaviour {
 				Bian.已拥有 = true;
 				Invoke ("后置操作4", 2.0f);
 		}
-		r1 = 0;
+		加成 = 0;
 	}
 }
