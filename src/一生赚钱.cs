@@ -15,7 +15,7 @@ public class 显示一生赚钱 : MonoBehaviour
     {
         Bian.开始游戏a = 0;
         a.text = string.Empty;
-        base.Invoke("b", 5f);
+        Invoke("b", 5f);
     }
 
     private void Update()
@@ -121,23 +121,23 @@ public class 逐个显示字 : MonoBehaviour
     {
         aa.text = string.Empty;
         a();
-        base.Invoke("b", 0.5f);
-        base.Invoke("c", 1f);
-        base.Invoke("d", 1.5f);
-        base.Invoke("e", 2.5f);
-        base.Invoke("f", 3f);
-        base.Invoke("g", 3.5f);
-        base.Invoke("h", 4f);
-        base.Invoke("i", 4.5f);
-        base.Invoke("j", 5.5f);
-        base.Invoke("k", 6f);
-        base.Invoke("l", 6.5f);
-        base.Invoke("m", 7f);
-        base.Invoke("n", 7.5f);
-        base.Invoke("o", 8f);
-        base.Invoke("p", 8.5f);
-        base.Invoke("q", 9f);
-        base.Invoke("r", 9.5f);
+        Invoke("b", 0.5f);
+        Invoke("c", 1f);
+        Invoke("d", 1.5f);
+        Invoke("e", 2.5f);
+        Invoke("f", 3f);
+        Invoke("g", 3.5f);
+        Invoke("h", 4f);
+        Invoke("i", 4.5f);
+        Invoke("j", 5.5f);
+        Invoke("k", 6f);
+        Invoke("l", 6.5f);
+        Invoke("m", 7f);
+        Invoke("n", 7.5f);
+        Invoke("o", 8f);
+        Invoke("p", 8.5f);
+        Invoke("q", 9f);
+        Invoke("r", 9.5f);
     }
 
     private void Update()

@@ -54,7 +54,7 @@ public class 下一天 : MonoBehaviour
             else
             {
                 Bian.土豪金不够 = true;
-                base.Invoke("b", 2f);
+                Invoke("b", 2f);
             }
             if (Bian.投资小吃摊a == 1)
             {
@@ -292,7 +292,7 @@ public class 下一天 : MonoBehaviour
         else
         {
             Bian.在主页 = true;
-            base.Invoke("g", 2f);
+            Invoke("g", 2f);
         }
     }
 }

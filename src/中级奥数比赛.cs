@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public class 中级奥数比赛 : MonoBehaviour {
-    int roll;
+    int 随机数;
     void hai()
     {
         Bian.钱不够 = false;
@@ -44,13 +44,13 @@ public class 中级奥数比赛 : MonoBehaviour {
                             Qian.qian -= 500;
                             Qian.qian1 -= 500;
                             Tili.tili -= 30;
-                            roll = UnityEngine.Random.Range(1, 41 - Bian.zhishang);
+                            随机数 = UnityEngine.Random.Range(1, 41 - Bian.zhishang);
                             if (Bian.zhishang >= 38)
                             {
-                                roll = UnityEngine.Random.Range(1, 3);
+                                随机数 = UnityEngine.Random.Range(1, 3);
                             }
 
-                            if (roll == 1)
+                            if (随机数 == 1)
                             {
                                 Bian.成功 = true;
                                 Invoke("hai2", 2f);

@@ -10,11 +10,11 @@ public class 中级跑步比赛按钮 : MonoBehaviour
     {
         if (Bian.中级跑步比赛a == 0)
         {
-            GetComponent<Image>().color = UnityEngine.Color.white;
+            GetComponent<Image>().color = Color.white;
         }
         else
         {
-            GetComponent<Image>().color = UnityEngine.Color.gray;
+            GetComponent<Image>().color = Color.gray;
         }
     }
 }

@@ -27,13 +27,13 @@ public class 买危房 : MonoBehaviour
                 return;
             }
             Bian.买房拥有 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买房 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -63,13 +63,13 @@ public class 买大别墅 : MonoBehaviour
                 return;
             }
             Bian.买房拥有 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买房 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -99,13 +99,13 @@ public class 买套房 : MonoBehaviour
                 return;
             }
             Bian.买房拥有 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买房 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -135,13 +135,13 @@ public class 买小别墅 : MonoBehaviour
                 return;
             }
             Bian.买房拥有 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买房 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -171,13 +171,13 @@ public class 买小狗窝 : MonoBehaviour
                 return;
             }
             Bian.买房拥有 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买房 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }

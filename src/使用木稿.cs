@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class 使用木稿 : MonoBehaviour
 {
-    int roll;
+    int 随机数;
     void hai()
     {
         Bian.稿子体力 = false;
@@ -24,40 +24,40 @@ public class 使用木稿 : MonoBehaviour
                 if (Bian.去石矿场 == true)
                 {
                     Bian.shitou += 10;
-                    roll = UnityEngine.Random.Range(1, 21);
+                    随机数 = Random.Range(1, 21);
                 }
 
                 if (Bian.去金矿场 == true)
                 {
                     Bian.jin += 10;
-                    roll = UnityEngine.Random.Range(1, 11);
+                    随机数 = Random.Range(1, 11);
                 }
 
                 if (Bian.去铁矿场 == true)
                 {
                     Bian.tie += 10;
-                    roll = UnityEngine.Random.Range(1, 16);
+                    随机数 = Random.Range(1, 16);
                 }
 
                 if (Bian.去钻石矿场 == true)
                 {
                     Bian.zuanshi += 10;
-                    roll = UnityEngine.Random.Range(1, 6);
+                    随机数 = Random.Range(1, 6);
                 }
                 if (Bian.去黑科技矿场 == true)
                 {
-                    Bian.加神铁 = UnityEngine.Random.Range(1, 6);
-                    Bian.加土豪金 = UnityEngine.Random.Range(1, 6);
-                    Bian.加赤钻 = UnityEngine.Random.Range(1, 6);
+                    Bian.加神铁 = Random.Range(1, 6);
+                    Bian.加土豪金 = Random.Range(1, 6);
+                    Bian.加赤钻 = Random.Range(1, 6);
                     Bian.神铁 += Bian.加神铁;
                     Bian.赤钻 += Bian.加赤钻;
                     Bian.土豪金 += Bian.加土豪金;
 
                 }
-                if (roll == 1)
+                if (随机数 == 1)
                 {
                     Bian.挖矿随机木 = true;
-                    roll = 0;
+                    随机数 = 0;
                 }
 
 

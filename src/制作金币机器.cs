@@ -17,7 +17,7 @@ public class 使用制作金币机器 : MonoBehaviour
             return;
         }
         Bian.没有空闲机器 = true;
-        base.Invoke("b", 2f);
+        Invoke("b", 2f);
     }
 }
 
@@ -36,7 +36,7 @@ public class 土豪金不够 : MonoBehaviour
             a.text = "土豪金不够";
             return;
         }
-        this.a.text = string.Empty;
+        a.text = string.Empty;
     }
 }
 
@@ -56,7 +56,7 @@ public class 收回制作金币机器 : MonoBehaviour
             return;
         }
         Bian.没有正在使用机器 = true;
-        base.Invoke("b", 2f);
+        Invoke("b", 2f);
     }
 }
 
@@ -75,7 +75,7 @@ public class 显示没有正在使用机器 : MonoBehaviour
             a.text = "没有正在使用机器";
             return;
         }
-        this.a.text = string.Empty;
+        a.text = string.Empty;
     }
 }
 
@@ -94,7 +94,7 @@ public class 显示没有空闲机器 : MonoBehaviour
             a.text = "没有空闲机器";
             return;
         }
-        this.a.text = string.Empty;
+        a.text = string.Empty;
     }
 }
 
@@ -120,19 +120,19 @@ public class 锻造制作金币机器 : MonoBehaviour
                     return;
                 }
                 Bian.材料不够 = true;
-                base.Invoke("b", 2f);
+                Invoke("b", 2f);
                 return;
             }
             else
             {
                 Bian.材料不够 = true;
-                base.Invoke("b", 2f);
+                Invoke("b", 2f);
             }
         }
         else
         {
             Bian.材料不够 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
         }
     }
 }

@@ -25,7 +25,7 @@ public class 买木材 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.mucai >= 1)
@@ -35,7 +35,7 @@ public class 买木材 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -62,7 +62,7 @@ public class 买木材加10 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.mucai >= 10)
@@ -72,7 +72,7 @@ public class 买木材加10 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -99,7 +99,7 @@ public class 买石头 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.shitou >= 1)
@@ -109,7 +109,7 @@ public class 买石头 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -136,7 +136,7 @@ public class 买石头加10 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.shitou >= 10)
@@ -146,7 +146,7 @@ public class 买石头加10 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -173,7 +173,7 @@ public class 买金 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.jin >= 1)
@@ -183,7 +183,7 @@ public class 买金 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -210,7 +210,7 @@ public class 买金加10 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.jin >= 10)
@@ -220,7 +220,7 @@ public class 买金加10 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -247,7 +247,7 @@ public class 买钻石 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.zuanshi >= 1)
@@ -257,7 +257,7 @@ public class 买钻石 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -284,7 +284,7 @@ public class 买钻石加10 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.zuanshi >= 10)
@@ -294,7 +294,7 @@ public class 买钻石加10 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -321,7 +321,7 @@ public class 买铁 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.tie >= 1)
@@ -331,7 +331,7 @@ public class 买铁 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 
@@ -358,7 +358,7 @@ public class 买铁加10 : MonoBehaviour
                 return;
             }
             Bian.买基础材料 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else if (Bian.tie >= 10)
@@ -368,7 +368,7 @@ public class 买铁加10 : MonoBehaviour
             return;
         }
         Bian.基础材料数量 = true;
-        base.Invoke("c", 2f);
+        Invoke("c", 2f);
     }
 }
 

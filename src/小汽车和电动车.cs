@@ -27,13 +27,13 @@ public class 小汽车 : MonoBehaviour
                 return;
             }
             Bian.钱不够 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.已拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -62,13 +62,13 @@ public class 电动车 : MonoBehaviour
                 return;
             }
             Bian.钱不够 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.已拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }

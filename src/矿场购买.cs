@@ -25,13 +25,13 @@ public class 买金矿场 : MonoBehaviour
                 return;
             }
             Bian.买矿场钱 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买矿场拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -59,13 +59,13 @@ public class 买钻石矿场 : MonoBehaviour
                 return;
             }
             Bian.买矿场钱 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买矿场拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -93,13 +93,13 @@ public class 买铁矿场 : MonoBehaviour
                 return;
             }
             Bian.买矿场钱 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买矿场拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }
@@ -127,13 +127,13 @@ public class 买黑科技矿场 : MonoBehaviour
                 return;
             }
             Bian.买矿场钱 = true;
-            base.Invoke("b", 2f);
+            Invoke("b", 2f);
             return;
         }
         else
         {
             Bian.买矿场拥有 = true;
-            base.Invoke("c", 2f);
+            Invoke("c", 2f);
         }
     }
 }

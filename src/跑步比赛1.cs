@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public class 跑步比赛1 : MonoBehaviour {
 
-    int roll;
+    int 随机数;
     void hai()
     {
         Bian.钱不够 = false;
@@ -39,12 +39,12 @@ public class 跑步比赛1 : MonoBehaviour {
                         Qian.qian -= 300;
                         Qian.qian1 -= 300;
                         Tili.tili -= 30;
-                        roll = UnityEngine.Random.Range(1, 21 - Bian.liliang);
+                        随机数 = UnityEngine.Random.Range(1, 21 - Bian.liliang);
                         if(Bian.liliang>=18)
                         {
-                            roll= UnityEngine.Random.Range(1, 3);
+                            随机数= UnityEngine.Random.Range(1, 3);
                         }
-                        if (roll==1)
+                        if (随机数==1)
                         {
                             Bian.成功 = true;
                             Invoke("hai2", 2f);
