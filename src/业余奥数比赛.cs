@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class 业余奥数比赛 : MonoBehaviour
 {
-    int suiji;
+    int 随机数;
     void b()
     {
         Bian.钱不够 = false;
@@ -42,12 +42,12 @@ public class 业余奥数比赛 : MonoBehaviour
                         Bian.业余奥数比赛a = 1;
                         Qian.qian -= 300; Qian.qian1 -= 300;
                         Tili.tili -= 30;
-                        suiji = Random.Range(1, 21 - Bian.zhishang);
+                        随机数 = Random.Range(1, 21 - Bian.zhishang);
                         if (Bian.zhishang >= 18)
                         {
-                            suiji = Random.Range(1, 3);
+                            随机数 = Random.Range(1, 3);
                         }
-                        if (suiji == 1)
+                        if (随机数 == 1)
                         {
                             Bian.成功 = true;
                             Invoke("e", 2f);
