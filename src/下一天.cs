@@ -29,19 +29,15 @@ public class 下一天 : MonoBehaviour
             Bian.中级跑步比赛a = 0;
             Bian.顶级奥数比赛a = 0;
             Bian.顶级跑步比赛a = 0;
-            int num = UnityEngine.Random.Range(1, 5);
-            int num2 = UnityEngine.Random.Range(1, 5);
-            int num3 = UnityEngine.Random.Range(1, 5);
-            int num4 = UnityEngine.Random.Range(1, 5);
-            if (num == 1)
+            if (UnityEngine.Random.Range(1, 5) == 1)
             {
                 Bian.能否初级比赛a = 1;
             }
-            if (num2 == 1)
+            if (UnityEngine.Random.Range(1, 5) == 1)
             {
                 Bian.能否中级比赛a = 1;
             }
-            if (num4 == 1)
+            if (UnityEngine.Random.Range(1, 5) == 1)
             {
                 Bian.能否顶级比赛a = 1;
             }
